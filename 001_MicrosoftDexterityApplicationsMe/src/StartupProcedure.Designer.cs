@@ -1,0 +1,139 @@
+namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
+{
+	using System;
+	using System.Collections.Generic;
+	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications;
+	
+	/// <summary>
+	/// Represents the Startup script.
+	/// </summary>
+	public class StartupProcedure : ProcedureBase
+	{
+		/// <summary>
+		/// Represents the method that handles an event fired from StartupProcedure.
+		/// </summary>
+		public delegate void InvokeEventHandler( Object sender, InvokeEventArgs e);
+
+
+		/// <summary>
+		/// Provides data for an event fired from StartupProcedure.
+		/// </summary>
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+			}
+		}
+
+		/// <summary>
+		/// Returns the singleton of this class. 
+		/// This instance should be used to attach event handlers.
+		/// </summary>
+		[CLSCompliant(false)]
+		public static StartupProcedure _Instance
+		{
+			get 
+			{ 
+				if (instance == null) 
+				{ 
+					instance = new StartupProcedure(); 
+				} 
+				return instance; 
+			} 
+		}
+		private static StartupProcedure instance;
+
+		private StartupProcedure()
+		{
+		}
+		
+		/// <summary>
+		/// Raised before the Invoke method is executed.
+		/// </summary>
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				base.AddEventHandler(value, AttachType.Before);
+			}
+
+			remove
+			{
+				base.RemoveEventHandler(value);
+			}
+		}
+		
+		/// <summary>
+		/// Raised after the Invoke method is executed.
+		/// </summary>
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				base.AddEventHandler(value, AttachType.After);
+			}
+
+			remove
+			{
+				base.RemoveEventHandler(value);
+			}
+		}
+
+		/// <seealso cref="ProcedureBase.WrappedScript"/>
+		protected override Script WrappedScript
+		{	
+			get { return this.root.Dictionary.Procedures["Startup"]; }
+		}
+		
+		private Dictionary<string,string> userProperties = null;
+		public Dictionary<string,string> UserProperties
+		{
+			get 
+			{ 
+				if(userProperties==null)
+				{
+					Dictionary<string,string> userProps = new Dictionary<string,string>();
+					userProperties = userProps;
+				}
+				return userProperties;
+			}
+		}
+
+		private string documentation = null;
+		/// <summary>
+		/// Returns the documentation string of this class.
+		/// </summary>
+		public string Documentation
+		{
+			get 
+			{ 
+				if(documentation==null)
+				{
+					documentation = "";
+				}
+				return documentation;
+			}
+		}
+		
+		/// <summary>
+		/// Invokes the Startup method.
+		/// </summary>
+		public void Invoke(
+			)
+		{
+			const int argumentCount = 0;
+			Argument[] args = new Argument[argumentCount];
+
+
+			this.WrappedScript.Invoke(args, 0);
+		}
+
+		/// <seealso cref="ProcedureBase.FireInvokeEvent"/>
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+			typedHandler(this, new InvokeEventArgs(args));
+		}
+	}
+}
