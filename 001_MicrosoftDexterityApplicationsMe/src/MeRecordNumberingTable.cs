@@ -47,11 +47,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Dictionary.Tables["ME_RecordNumbering"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_RecordNumbering"];
                     }
                     else
                     {
-                        this.wrappedTable = Dictionary.Forms[this.formName].Tables["ME_RecordNumbering"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_RecordNumbering"];
                     }
                 }
                 return this.wrappedTable;

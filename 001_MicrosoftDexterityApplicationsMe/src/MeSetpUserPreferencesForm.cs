@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             if (!this.Disposed_) {
                 // This will remove the DictionaryForm Object so the Script objects are cleaned up right away. 
-                Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["ME_Setp_UserPreferences"]);
                 
                 // Set Disposed only if disposing actually occurred. 
                 this.Disposed_ = true;
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         /// Form constructor
         /// </summary>
         protected MeSetpUserPreferencesForm() : 
-                base(Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"]) {
+                base(root.Dictionary.Forms["ME_Setp_UserPreferences"]) {
         }
         #endregion
         #region Methods
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"].Procedures["Check_Links"];
+                    return root.Dictionary.Forms["ME_Setp_UserPreferences"].Procedures["Check_Links"];
                 }
             }
             
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Get_UserPreference"];
+                    return root.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Get_UserPreference"];
                 }
             }
             
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Save_UserPreference"];
+                    return root.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Save_UserPreference"];
                 }
             }
             
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["WindowMode"];
+                    return root.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["WindowMode"];
                 }
             }
             
@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Window_Expanded"];
+                    return root.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Window_Expanded"];
                 }
             }
             
@@ -879,7 +879,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.Dynamics.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Window_KeepOpen"];
+                    return root.Dictionary.Forms["ME_Setp_UserPreferences"].Functions["Window_KeepOpen"];
                 }
             }
             

@@ -48,11 +48,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Dictionary.Tables["ME_TableVersion_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["ME_TableVersion_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = Dictionary.Forms[this.formName].Tables["ME_TableVersion_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ME_TableVersion_MSTR"];
                     }
                 }
                 return this.wrappedTable;

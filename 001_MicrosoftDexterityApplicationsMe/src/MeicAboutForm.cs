@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 if (!this.Disposed_)
                 {
-                    global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["MEIC_About"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEIC_About"]);
                     this.Disposed_ = true;
                     MeicAboutForm.instance = null;
                 }
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         }
         private MeicAboutForm.FormCommands commands = new MeicAboutForm.FormCommands();
         protected MeicAboutForm() :
-                base(global::root.Dictionary.Forms["MEIC_About"])
+                base(root.Dictionary.Forms["MEIC_About"])
         {
         }
         internal static MeicAboutForm Instance
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         public class AboutWindow : Microsoft.Dexterity.Bridge.WindowProxy
         {
             protected internal AboutWindow() :
-                    base(global::root.Dictionary.Forms["MEIC_About"].Windows["About"])
+                    base(root.Dictionary.Forms["MEIC_About"].Windows["About"])
             {
             }
 
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["(L) AboutLeft"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["(L) AboutLeft"]));
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["(L) AboutRight"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["(L) AboutRight"]));
                 }
             }
 
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["(L) Version"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["(L) Version"]));
                 }
             }
 
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Zoom Buttons[1]"]));
                 }
             }
 
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Zoom Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Zoom Buttons[2]"]));
                 }
             }
 
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Product Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Product Name"]));
                 }
             }
 
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MEIC_About"].Windows["About"].Fields["Description"]));
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return global::root.Dictionary.Forms["MEIC_About"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["MEIC_About"].Procedures["InitializeWindowRibbon"];
                 }
             }
 
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 get
                 {
-                    return global::root.Dictionary.Forms["MEIC_About"].Functions["DLL_Connection_State"];
+                    return root.Dictionary.Forms["MEIC_About"].Functions["DLL_Connection_State"];
                 }
             }
 

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Microsoft.Dexterity.Bridge;
 

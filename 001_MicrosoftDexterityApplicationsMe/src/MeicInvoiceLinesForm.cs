@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
                 return;
             }
             if ((this.Disposed == false)) {
-                MeicInvoiceLinesForm.root.Dictionary.Forms.Remove(MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEIC_InvoiceLines"]);
                 this.Disposed = true;
                 MeicInvoiceLinesForm.instance = null;
             }
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Procedures["OpenLineItems"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Procedures["OpenLineItems"];
                 }
             }
             
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Procedures["PopulateLineItems"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Procedures["PopulateLineItems"];
                 }
             }
             
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Procedures["PositionWindow"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Procedures["PositionWindow"];
                 }
             }
             
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["FormatStringAmount"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["FormatStringAmount"];
                 }
             }
             
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["GetDocIdFromDocNumber"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["GetDocIdFromDocNumber"];
                 }
             }
             
@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["GetDocIdFromTrxHdrId"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["GetDocIdFromTrxHdrId"];
                 }
             }
             
@@ -993,7 +993,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["GetHeaderValue"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["GetHeaderValue"];
                 }
             }
             
@@ -1140,7 +1140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return MeicInvoiceLinesForm.root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["ToolbarHeight"];
+                    return root.Dictionary.Forms["MEIC_InvoiceLines"].Functions["ToolbarHeight"];
                 }
             }
             

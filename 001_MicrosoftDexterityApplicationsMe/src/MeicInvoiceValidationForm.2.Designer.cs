@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
     ///<summary>
     ///Implements the MEIC_InvoiceValidation form.
     ///</summary>
-    [OriginalNameAttribute("MEIC_InvoiceValidation")]
     public partial class MeicInvoiceValidationForm : FormProxy, IDisposable {
         public partial class FormFunctions {
             ///<summary>

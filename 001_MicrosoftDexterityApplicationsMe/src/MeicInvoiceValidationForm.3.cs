@@ -4,9 +4,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
-    [OriginalNameAttribute("MEIC_InvoiceValidation")]
     public partial class MeicInvoiceValidationForm : FormProxy, IDisposable {
-        [OriginalNameAttribute("MEIC_InvoiceValidation")]
         public partial class MeicInvoiceValidationWindow : WindowProxy {
             [OriginalNameAttribute("All Or Range")]
             public FieldWithEvents<System.Int16> AllOrRange {

@@ -2,9 +2,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary.MeicInvoiceValidationWindow;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
-    using Microsoft.Dexterity.Applications.DynamicsDictionary.ArapLookupWindow;
     
     
     /// <summary>

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             if (managedResources) {
                 // dispose managed resources
                 if (!this.Disposed_) {
-                    Dex.Root.Dictionary.Forms.Remove(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["MEIC_InvoiceValidation"]);
                     this.Disposed_ = true;
                     instance = null;
                 }
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         // protected constructor calls base constructor and checking to make sure type is valid
         // also create explicit default constructor to prohibit outside instantiation
         protected MeicInvoiceValidationForm() : 
-                base(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"]) {
+                base(root.Dictionary.Forms["MEIC_InvoiceValidation"]) {
         }
         
         /// <summary>
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             // protected internal constructor calls base constructor and checking to make sure type is valid
             // also not allow explicit instantiation outside of converted code
             protected internal MeicInvoiceValidationWindow() : 
-                    base(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"]) {
+                    base(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"]) {
             }
             
             /// <summary>
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("Note Present Button - Toolbar")]
             public Dex.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Note Present Button - Toolbar"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("(L) Count")]
             public Dex.FieldWithEvents<int> LocalCount {
                 get {
-                    return ((Dex.FieldWithEvents<int>)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["(L) Count"]));
+                    return ((Dex.FieldWithEvents<int>)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["(L) Count"]));
                 }
             }
             
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("(L) ViewSelection")]
             public Dex.SingleSelectList<short> LocalViewSelection {
                 get {
-                    return ((Dex.SingleSelectList<short>)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["(L) ViewSelection"]));
+                    return ((Dex.SingleSelectList<short>)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["(L) ViewSelection"]));
                 }
             }
             
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("OK Button")]
             public Dex.PushButton OkButton {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["OK Button"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["OK Button"]));
                 }
             }
             
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("Action Button")]
             public Dex.SingleSelectList<short> ActionButton {
                 get {
-                    return ((Dex.SingleSelectList<short>)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Action Button"]));
+                    return ((Dex.SingleSelectList<short>)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Action Button"]));
                 }
             }
             
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("Redisplay Button")]
             public Dex.PushButton RedisplayButton {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Redisplay Button"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("(L) BDL Process")]
             public Dex.SingleSelectList<short> LocalBdlProcess {
                 get {
-                    return ((Dex.SingleSelectList<short>)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["(L) BDL Process"]));
+                    return ((Dex.SingleSelectList<short>)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["(L) BDL Process"]));
                 }
             }
             
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("Clear Button")]
             public Dex.PushButton ClearButton {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Clear Button"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Clear Button"]));
                 }
             }
             
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("Note Absent Button - Toolbar")]
             public Dex.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Note Absent Button - Toolbar"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("WindowNote")]
             public DynamicsDictionary.NoteObjectCompositeWithFullEvents WindowNote {
                 get {
-                    return new DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["WindowNote"])));
+                    return new DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["WindowNote"])));
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[1]")]
             public Dex.PushButton MeNoteAbsent1 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[1]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[1]"]));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[2]")]
             public Dex.PushButton MeNoteAbsent2 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[2]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[2]"]));
                 }
             }
             
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[3]")]
             public Dex.PushButton MeNoteAbsent3 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[3]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[3]"]));
                 }
             }
             
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[4]")]
             public Dex.PushButton MeNoteAbsent4 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[4]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[4]"]));
                 }
             }
             
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[5]")]
             public Dex.PushButton MeNoteAbsent5 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[5]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[5]"]));
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[6]")]
             public Dex.PushButton MeNoteAbsent6 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[6]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[6]"]));
                 }
             }
             
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[7]")]
             public Dex.PushButton MeNoteAbsent7 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[7]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[7]"]));
                 }
             }
             
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[8]")]
             public Dex.PushButton MeNoteAbsent8 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[8]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[8]"]));
                 }
             }
             
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[9]")]
             public Dex.PushButton MeNoteAbsent9 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[9]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[9]"]));
                 }
             }
             
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteAbsent[10]")]
             public Dex.PushButton MeNoteAbsent10 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[10]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteAbsent[10]"]));
                 }
             }
             
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[1]")]
             public Dex.PushButton MeNotePresent1 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[1]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[1]"]));
                 }
             }
             
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[2]")]
             public Dex.PushButton MeNotePresent2 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[2]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[2]"]));
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[3]")]
             public Dex.PushButton MeNotePresent3 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[3]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[3]"]));
                 }
             }
             
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[4]")]
             public Dex.PushButton MeNotePresent4 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[4]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[4]"]));
                 }
             }
             
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[5]")]
             public Dex.PushButton MeNotePresent5 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[5]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[5]"]));
                 }
             }
             
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[6]")]
             public Dex.PushButton MeNotePresent6 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[6]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[6]"]));
                 }
             }
             
@@ -442,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[7]")]
             public Dex.PushButton MeNotePresent7 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[7]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[7]"]));
                 }
             }
             
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[8]")]
             public Dex.PushButton MeNotePresent8 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[8]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[8]"]));
                 }
             }
             
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[9]")]
             public Dex.PushButton MeNotePresent9 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[9]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[9]"]));
                 }
             }
             
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NotePresent[10]")]
             public Dex.PushButton MeNotePresent10 {
                 get {
-                    return ((Dex.PushButton)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[10]"]));
+                    return ((Dex.PushButton)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NotePresent[10]"]));
                 }
             }
             
@@ -482,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteObject[1]")]
             public DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject1 {
                 get {
-                    return new DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteObject[1]"])));
+                    return new DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteObject[1]"])));
                 }
             }
             
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             [Dex.OriginalName("ME_NoteObject[2]")]
             public DynamicsDictionary.NoteObjectCompositeWithFullEvents MeNoteObject2 {
                 get {
-                    return new DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(Dex.Root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteObject[2]"])));
+                    return new DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(root.Dictionary.Forms["MEIC_InvoiceValidation"].Windows["MEIC_InvoiceValidation"].Fields["ME_NoteObject[2]"])));
                 }
             }
         }

@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		/// <seealso cref="ProcedureBase.WrappedScript"/>
 		protected override Script WrappedScript
 		{	
-			get { return this.root.Dictionary.Procedures["MEIC_Log"]; }
+			get { return root.Dictionary.Procedures["MEIC_Log"]; }
 		}
 		
 		private Dictionary<string,string> userProperties = null;

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public SingleSelectList<Int16> MeSelectionStates {
 			get {
 				if (!IsAnchored) {
-					return new SingleSelectList<Int16>(_CompositeStruct.MeSelectionStates, new ValueSynchronizer<Int16>((value) => { synchronize_MeSelectionStates(value); }, null));
+					return new SingleSelectList<Int16>(_CompositeStruct.MeSelectionStates, new ValueSynchronizer<Int16>((value, synchKey) => synchronize_MeSelectionStates(value, synchKey), null));
 				}
 				else {
 					return (SingleSelectList<Int16>) _CompositeField.Value["ME_SelectionStates"];
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<Int16> MeicCompanyIdFrom {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<Int16>(_CompositeStruct.MeicCompanyIdFrom, new ValueSynchronizer<Int16>((value) => { synchronize_MeicCompanyIdFrom(value); }, null));
+					return new FieldWithEvents<Int16>(_CompositeStruct.MeicCompanyIdFrom, new ValueSynchronizer<Int16>((value, synchKey) => synchronize_MeicCompanyIdFrom(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<Int16>) _CompositeField.Value["MEIC_CompanyIdFrom"];
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<Int16> MeicCompanyIdTo {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<Int16>(_CompositeStruct.MeicCompanyIdTo, new ValueSynchronizer<Int16>((value) => { synchronize_MeicCompanyIdTo(value); }, null));
+					return new FieldWithEvents<Int16>(_CompositeStruct.MeicCompanyIdTo, new ValueSynchronizer<Int16>((value, synchKey) => synchronize_MeicCompanyIdTo(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<Int16>) _CompositeField.Value["MEIC_CompanyIdTo"];
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<decimal> MeAccuracyFrom {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<decimal>(_CompositeStruct.MeAccuracyFrom, new ValueSynchronizer<decimal>((value) => { synchronize_MeAccuracyFrom(value); }, null));
+					return new FieldWithEvents<decimal>(_CompositeStruct.MeAccuracyFrom, new ValueSynchronizer<decimal>((value, synchKey) => synchronize_MeAccuracyFrom(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<decimal>) _CompositeField.Value["ME_AccuracyFrom"];
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<decimal> MeAccuracyTo {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<decimal>(_CompositeStruct.MeAccuracyTo, new ValueSynchronizer<decimal>((value) => { synchronize_MeAccuracyTo(value); }, null));
+					return new FieldWithEvents<decimal>(_CompositeStruct.MeAccuracyTo, new ValueSynchronizer<decimal>((value, synchKey) => synchronize_MeAccuracyTo(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<decimal>) _CompositeField.Value["ME_AccuracyTo"];
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public SingleSelectList<Int16> MeToEmailOp1 {
 			get {
 				if (!IsAnchored) {
-					return new SingleSelectList<Int16>(_CompositeStruct.MeToEmailOp1, new ValueSynchronizer<Int16>((value) => { synchronize_MeToEmailOp1(value); }, null));
+					return new SingleSelectList<Int16>(_CompositeStruct.MeToEmailOp1, new ValueSynchronizer<Int16>((value, synchKey) => synchronize_MeToEmailOp1(value, synchKey), null));
 				}
 				else {
 					return (SingleSelectList<Int16>) _CompositeField.Value["ME_ToEmailOp1"];
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<String> MeToEmail1 {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<String>(_CompositeStruct.MeToEmail1, new ValueSynchronizer<String>((value) => { synchronize_MeToEmail1(value); }, null));
+					return new FieldWithEvents<String>(_CompositeStruct.MeToEmail1, new ValueSynchronizer<String>((value, synchKey) => synchronize_MeToEmail1(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<String>) _CompositeField.Value["ME_ToEmail1"];
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public SingleSelectList<Int16> MeToEmailOp2 {
 			get {
 				if (!IsAnchored) {
-					return new SingleSelectList<Int16>(_CompositeStruct.MeToEmailOp2, new ValueSynchronizer<Int16>((value) => { synchronize_MeToEmailOp2(value); }, null));
+					return new SingleSelectList<Int16>(_CompositeStruct.MeToEmailOp2, new ValueSynchronizer<Int16>((value, synchKey) => synchronize_MeToEmailOp2(value, synchKey), null));
 				}
 				else {
 					return (SingleSelectList<Int16>) _CompositeField.Value["ME_ToEmailOp2"];
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<String> MeToEmail2 {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<String>(_CompositeStruct.MeToEmail2, new ValueSynchronizer<String>((value) => { synchronize_MeToEmail2(value); }, null));
+					return new FieldWithEvents<String>(_CompositeStruct.MeToEmail2, new ValueSynchronizer<String>((value, synchKey) => synchronize_MeToEmail2(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<String>) _CompositeField.Value["ME_ToEmail2"];
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public SingleSelectList<Int16> MeUserToNotifyOp1 {
 			get {
 				if (!IsAnchored) {
-					return new SingleSelectList<Int16>(_CompositeStruct.MeUserToNotifyOp1, new ValueSynchronizer<Int16>((value) => { synchronize_MeUserToNotifyOp1(value); }, null));
+					return new SingleSelectList<Int16>(_CompositeStruct.MeUserToNotifyOp1, new ValueSynchronizer<Int16>((value, synchKey) => synchronize_MeUserToNotifyOp1(value, synchKey), null));
 				}
 				else {
 					return (SingleSelectList<Int16>) _CompositeField.Value["ME_UserToNotifyOp1"];
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<String> MeUserToNotify1 {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<String>(_CompositeStruct.MeUserToNotify1, new ValueSynchronizer<String>((value) => { synchronize_MeUserToNotify1(value); }, null));
+					return new FieldWithEvents<String>(_CompositeStruct.MeUserToNotify1, new ValueSynchronizer<String>((value, synchKey) => synchronize_MeUserToNotify1(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<String>) _CompositeField.Value["ME_UserToNotify1"];
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public SingleSelectList<Int16> MeUserToNotifyOp2 {
 			get {
 				if (!IsAnchored) {
-					return new SingleSelectList<Int16>(_CompositeStruct.MeUserToNotifyOp2, new ValueSynchronizer<Int16>((value) => { synchronize_MeUserToNotifyOp2(value); }, null));
+					return new SingleSelectList<Int16>(_CompositeStruct.MeUserToNotifyOp2, new ValueSynchronizer<Int16>((value, synchKey) => synchronize_MeUserToNotifyOp2(value, synchKey), null));
 				}
 				else {
 					return (SingleSelectList<Int16>) _CompositeField.Value["ME_UserToNotifyOp2"];
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		public FieldWithEvents<String> MeUserToNotify2 {
 			get {
 				if (!IsAnchored) {
-					return new FieldWithEvents<String>(_CompositeStruct.MeUserToNotify2, new ValueSynchronizer<String>((value) => { synchronize_MeUserToNotify2(value); }, null));
+					return new FieldWithEvents<String>(_CompositeStruct.MeUserToNotify2, new ValueSynchronizer<String>((value, synchKey) => synchronize_MeUserToNotify2(value, synchKey), null));
 				}
 				else {
 					return (FieldWithEvents<String>) _CompositeField.Value["ME_UserToNotify2"];

@@ -48,11 +48,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Dictionary.Tables["MEIC_TransactionHeaderSelection_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MEIC_TransactionHeaderSelection_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = Dictionary.Forms[this.formName].Tables["MEIC_TransactionHeaderSelection_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEIC_TransactionHeaderSelection_TEMP"];
                     }
                 }
                 return this.wrappedTable;

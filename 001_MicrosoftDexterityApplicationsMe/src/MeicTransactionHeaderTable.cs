@@ -48,11 +48,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Dictionary.Tables["MEIC_TransactionHeader"];
+                        this.wrappedTable = root.Dictionary.Tables["MEIC_TransactionHeader"];
                     }
                     else
                     {
-                        this.wrappedTable = Dictionary.Forms[this.formName].Tables["MEIC_TransactionHeader"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEIC_TransactionHeader"];
                     }
                 }
                 return this.wrappedTable;

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		/// <seealso cref="ProcedureBase.WrappedScript"/>
 		protected override Script WrappedScript
 		{	
-			get { return this.root.Dictionary.Procedures["MEIC_TRIGGER_AboutBox"]; }
+			get { return root.Dictionary.Procedures["MEIC_TRIGGER_AboutBox"]; }
 		}
 		
 		private Dictionary<string,string> userProperties = null;

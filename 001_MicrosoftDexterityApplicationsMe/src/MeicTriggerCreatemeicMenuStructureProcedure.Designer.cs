@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		/// <seealso cref="ProcedureBase.WrappedScript"/>
 		protected override Script WrappedScript
 		{	
-			get { return this.root.Dictionary.Procedures["MEIC_TRIGGER_CREATEMEICMenuStructure"]; }
+			get { return root.Dictionary.Procedures["MEIC_TRIGGER_CREATEMEICMenuStructure"]; }
 		}
 		
 		private Dictionary<string,string> userProperties = null;

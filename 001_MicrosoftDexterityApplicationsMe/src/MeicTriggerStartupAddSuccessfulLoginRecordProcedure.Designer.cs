@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		/// <seealso cref="ProcedureBase.WrappedScript"/>
 		protected override Script WrappedScript
 		{	
-			get { return this.root.Dictionary.Procedures["MEIC_TRIGGER_Startup_AddSuccessfulLoginRecord"]; }
+			get { return root.Dictionary.Procedures["MEIC_TRIGGER_Startup_AddSuccessfulLoginRecord"]; }
 		}
 		
 		private Dictionary<string,string> userProperties = null;

@@ -47,11 +47,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Dictionary.Tables["MEIC_TrxAttachmentSelection_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MEIC_TrxAttachmentSelection_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = Dictionary.Forms[this.formName].Tables["MEIC_TrxAttachmentSelection_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MEIC_TrxAttachmentSelection_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		/// <seealso cref="ProcedureBase.WrappedScript"/>
 		protected override Script WrappedScript
 		{	
-			get { return this.root.Dictionary.Procedures["Set_MEM_Active_State"]; }
+			get { return root.Dictionary.Procedures["Set_MEM_Active_State"]; }
 		}
 		
 		private Dictionary<string,string> userProperties = null;

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		/// <seealso cref="ProcedureBase.WrappedScript"/>
 		protected override Script WrappedScript
 		{	
-			get { return this.root.Dictionary.Procedures["Startup"]; }
+			get { return root.Dictionary.Procedures["Startup"]; }
 		}
 		
 		private Dictionary<string,string> userProperties = null;

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace SyneTixDictionary {
+	namespace MekormaInvoiceCaptureDictionary {
 		public partial class MeicInvoiceValidationForm : FormProxy, IDisposable {
 			public partial class InitProcessProcedure : ProcedureBase {
 				public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

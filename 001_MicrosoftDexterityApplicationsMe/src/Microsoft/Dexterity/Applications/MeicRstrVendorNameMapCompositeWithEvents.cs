@@ -6,7 +6,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications {
-  namespace SyneTixDictionary {
+  namespace MekormaInvoiceCaptureDictionary {
   
     /// <summary>
     /// Defines the 'MEIC_Rstr_VendorNameMap' composite as defined by the 'SyneTix' Dexterity project.

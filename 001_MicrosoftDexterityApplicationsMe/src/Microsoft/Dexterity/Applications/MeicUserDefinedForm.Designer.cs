@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications {
-    namespace SyneTixDictionary {
+    namespace MekormaInvoiceCaptureDictionary {
         [OriginalName("MEIC_UserDefined")]
         public class MeicUserDefinedForm : FormProxy, IDisposable {
             private static MeicUserDefinedForm instance;

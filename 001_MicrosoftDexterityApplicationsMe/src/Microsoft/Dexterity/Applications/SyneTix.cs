@@ -7,7 +7,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-	public sealed partial class SyneTix
+	public sealed partial class MekormaInvoiceCapture
 	{
 		private static SyneTixTables tables;
 		private static SyneTixGlobals globals;
@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications
 		private static SyneTixFunctions functions;
 		private static SyneTixForms forms;
 		
-		private SyneTix() { }
+		private MekormaInvoiceCapture() { }
 		
 		public static SyneTixTables Tables { get { return tables; } }
 		public static SyneTixGlobals Globals { get { return globals; } }
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications
 		/// Runs once, before the first static property read, so none of the five getters can return
 		/// null.
 		/// </summary>
-		static SyneTix()
+		static MekormaInvoiceCapture()
 		{
 			tables = new SyneTixTables();
 			globals = new SyneTixGlobals();

@@ -9,10 +9,11 @@
  */
 using System;
 using Microsoft.Dexterity.Bridge;
+using SyneTixDictionary = Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
-	public sealed partial class SyneTix
+	public sealed partial class MekormaInvoiceCapture
 	{
 		/// <summary>
 		/// Every member is a getter of the same shape, and the class keeps no state. A further form

@@ -4,10 +4,11 @@
  * function type in SyneTixDictionary, and calling the function is left to that object.
  */
 using Microsoft.Dexterity.Bridge;
+using SyneTixDictionary = Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
-	public sealed partial class SyneTix
+	public sealed partial class MekormaInvoiceCapture
 	{
 		/// <summary>
 		/// Holds no state. OriginalName maps each property to its dictionary function, for example

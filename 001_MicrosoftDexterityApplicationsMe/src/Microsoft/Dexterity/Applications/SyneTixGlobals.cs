@@ -7,10 +7,11 @@
  */
 using System;
 using Microsoft.Dexterity.Bridge;
+using root = Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary.root;
 
 namespace Microsoft.Dexterity.Applications
 {
-	public sealed partial class SyneTix
+	public sealed partial class MekormaInvoiceCapture
 	{
 		public partial class SyneTixGlobals
 		{

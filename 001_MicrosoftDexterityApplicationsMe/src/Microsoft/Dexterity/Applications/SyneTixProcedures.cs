@@ -9,10 +9,11 @@
  * they say.
  */
 using Microsoft.Dexterity.Bridge;
+using SyneTixDictionary = Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
-	public sealed partial class SyneTix
+	public sealed partial class MekormaInvoiceCapture
 	{
 		/// <summary>
 		/// Exposes the procedure wrappers without holding any. Startup and the MEIC_TRIGGER_ and

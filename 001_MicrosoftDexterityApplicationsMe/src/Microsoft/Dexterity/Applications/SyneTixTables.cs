@@ -7,10 +7,11 @@
  * SY_Company_MSTR, PM_Vendor_MSTR, GL_Account_MSTR and POP_Setup.
  */
 using Microsoft.Dexterity.Bridge;
+using SyneTixDictionary = Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
-	public sealed partial class SyneTix
+	public sealed partial class MekormaInvoiceCapture
 	{
 		/// <summary>
 		/// Each OriginalName attribute records the table's name in the dictionary. The property

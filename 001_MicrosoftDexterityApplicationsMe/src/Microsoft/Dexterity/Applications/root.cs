@@ -1,4 +1,4 @@
-namespace Microsoft.Dexterity.Applications {
+namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
     using System.Reflection;
     using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
     
