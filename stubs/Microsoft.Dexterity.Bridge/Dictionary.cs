@@ -14,7 +14,7 @@ using System.Reflection.Emit;
 
 namespace Microsoft.Dexterity.Bridge
 {
-    public class BaseNamedCollection<T> where T : class
+    public class BaseNamedCollection<T> : IEnumerable<T> where T : class
     {
         private readonly Dictionary<string, T> items = new Dictionary<string, T>(StringComparer.OrdinalIgnoreCase);
         private readonly DictionaryRoot dictionary;
@@ -38,6 +38,13 @@ namespace Microsoft.Dexterity.Bridge
                 }
             }
         }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            lock (items) return items.Values.ToList().GetEnumerator();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
         public void Remove(T item)
         {
@@ -168,8 +175,8 @@ namespace Microsoft.Dexterity.Bridge
             this.name = name;
             fullName = "form " + name;
             Windows = new BaseNamedCollection<Window>(dictionary, w => new Window(this, w));
-            Procedures = new BaseNamedCollection<Script>(dictionary, s => new Script(dictionary, s, s + " of " + fullName, false));
-            Functions = new BaseNamedCollection<Script>(dictionary, s => new Script(dictionary, s, s + " of " + fullName, true));
+            Procedures = new BaseNamedCollection<Script>(dictionary, s => new Script(dictionary, s, s + " of " + fullName, false, this));
+            Functions = new BaseNamedCollection<Script>(dictionary, s => new Script(dictionary, s, s + " of " + fullName, true, this));
             Tables = new BaseNamedCollection<Table>(dictionary, t => new Table(dictionary, t, "table " + t + " of " + fullName));
             Commands = new BaseNamedCollection<Command>(dictionary, c => new Command { name = c, dictionary = dictionary });
         }

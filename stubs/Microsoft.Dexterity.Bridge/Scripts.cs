@@ -70,8 +70,9 @@ namespace Microsoft.Dexterity.Bridge
         public Action<Argument[]> Original;
         private readonly List<(ScriptProxy proxy, Delegate handler, AttachType type)> handlers = new List<(ScriptProxy, Delegate, AttachType)>();
 
-        internal Script(DictionaryRoot dictionary, string name, string fullName, bool isFunction)
+        internal Script(DictionaryRoot dictionary, string name, string fullName, bool isFunction, DictionaryForm form = null)
         {
+            Form = form;
             this.dictionary = dictionary;
             this.name = name;
             this.fullName = fullName;
@@ -79,10 +80,15 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         public bool IsFunction { get; }
+        public DictionaryForm Form { get; }
+
+        /// <summary>How many handlers add-ins have attached to scripts so far.</summary>
+        public static int HandlersAttached { get; private set; }
 
         internal void AddHandler(ScriptProxy proxy, Delegate handler, AttachType type)
         {
             lock (handlers) handlers.Add((proxy, handler, type));
+            HandlersAttached++;
         }
 
         internal void RemoveHandler(Delegate handler)

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Dexterity.Applications;
-using GpAddIn;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using System.Data.SqlClient;

@@ -4,7 +4,6 @@ namespace Mekorma.InvoiceCapture.AddIn
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Data.SqlClient;
-    using GpAddIn;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
 

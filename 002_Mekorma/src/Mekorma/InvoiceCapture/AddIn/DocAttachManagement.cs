@@ -1,4 +1,5 @@
 using Microsoft.Dexterity.Applications;
+using Zalvario.InvoiceCapture.AddIn;
 using System;
 
 namespace Mekorma.InvoiceCapture.AddIn
@@ -102,7 +103,7 @@ namespace Mekorma.InvoiceCapture.AddIn
                 FileType = System.IO.Path.GetExtension(doc.FileName),
                 Size = 0,
                 EmailAllowAttachments = false,
-                Ord = CoAttachEmail.MaxSeqNoForBusObj(busObjKey + 1.ToString()),
+                Ord = CoAttachEmail.MaxSeqNoForBusObj(busObjKey) + 1,
                 Delete = false
             };
             return email;

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Linq;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using GpAddIn = Microsoft.Dexterity.Applications.MekormaInvoiceCapture;
-using Mekorma.InvoiceCapture.AddIn.Tables;
+using Tables = Mekorma.InvoiceCapture.AddIn;
 using Mekorma.InvoiceCapture.AddIn.Deployment;
 
 namespace Mekorma.InvoiceCapture.AddIn

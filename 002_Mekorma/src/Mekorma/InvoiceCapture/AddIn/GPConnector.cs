@@ -54,12 +54,12 @@ namespace Mekorma.InvoiceCapture.AddIn
         }
 
         //returns connection to GP's database
-        public SqlConnection GetConnection()
+        public static SqlConnection GetConnection()
         {
-            return GetConnection(null);
+            return GpAddIn.GPConnector.GetConnection(null);
         }
         //returns connection to the specified database
-        public SqlConnection GetConnection(string database)
+        public SqlConnection GetConnection(string database = null)
         {
             SqlConnection conn = new SqlConnection();            
             conn.ConnectionString = "DATABASE=" + (database != null ? database : _db);

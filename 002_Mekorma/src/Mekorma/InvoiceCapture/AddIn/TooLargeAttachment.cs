@@ -1,4 +1,3 @@
-using Mekorma.InvoiceCapture.AddIn.Tables;
 
 namespace Mekorma.InvoiceCapture.AddIn
 {

@@ -1,7 +1,7 @@
 using System;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Meic = Microsoft.Dexterity.Applications.MekormaInvoiceCapture;
-using Tables = Mekorma.InvoiceCapture.AddIn.Tables;
+using Tables = Mekorma.InvoiceCapture.AddIn;
 
 namespace Mekorma.InvoiceCapture.AddIn
 {

@@ -13,11 +13,9 @@ Dictionary VersionStamp: -
 ***/
 using System;
 using System.Collections.Generic;
-using GpAddIn;
+using Mekorma.InvoiceCapture.AddIn;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Applications.ModifierDictionary;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System.Data.SqlClient;
 using System.ComponentModel.DataAnnotations;
