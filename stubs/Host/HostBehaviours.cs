@@ -10,7 +10,6 @@ using System;
 using System.IO;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Applications.DynamicsDictionary.root;
 
 namespace Host
 {
@@ -58,7 +57,7 @@ namespace Host
 
         private static string NextReceipt() => "RCT" + (++nextReceipt).ToString("000000000000000000");
 
-        private static Window WindowOf(string form, string window = null) => root.Dictionary.Forms[form].Windows[window ?? form];
+        private static Window WindowOf(string form, string window = null) => DictionaryRoot.Find(0).Forms[form].Windows[window ?? form];
 
         private static void Clear(string form, string window = null)
         {
@@ -73,9 +72,9 @@ namespace Host
 
         private static void OpenWithBatch(string form)
         {
-            root.Dictionary.Forms[form].Procedures["OpenWithBatch"].Original = args =>
+            DictionaryRoot.Find(0).Forms[form].Procedures["OpenWithBatch"].Original = args =>
             {
-                root.Dictionary.Forms[form].Open();
+                DictionaryRoot.Find(0).Forms[form].Open();
                 WindowOf(form).Fields["Batch Number"].BoxedValue = args[0].Value;
             };
         }

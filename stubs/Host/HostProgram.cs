@@ -156,13 +156,13 @@ namespace Host
 
         private string Login(string user, string company, string password)
         {
-            var globals = Microsoft.Dexterity.Applications.DynamicsDictionary.root.Dictionary;
-            globals.Globals["User ID"].BoxedValue = user;
-            globals.Globals["Intercompany ID"].BoxedValue = company;
-            globals.Globals["System Database Name"].BoxedValue = settings.SystemDatabase;
-            globals.Globals["SQL Data Source Name"].BoxedValue = settings.DataSourceName;
-            globals.Globals["SQL Password"].BoxedValue = password;
-            globals.Globals["User Date"].BoxedValue = DateTime.Today;
+            var globals = Dynamics.Globals;
+            globals.UserId.BoxedValue = user;
+            globals.IntercompanyId.BoxedValue = company;
+            globals.SystemDatabaseName.BoxedValue = settings.SystemDatabase;
+            globals.SqlDataSourceName.BoxedValue = settings.DataSourceName;
+            globals.SqlPassword.BoxedValue = password;
+            globals.UserDate.BoxedValue = DateTime.Today;
             Dynamics.Procedures.AddSuccessfulLoginRecord.Invoke();
             return "logged in " + user + " to " + company;
         }
@@ -181,9 +181,10 @@ namespace Host
                 catch (TargetInvocationException) { continue; }
                 if (!string.Equals(script.Name, scriptName, StringComparison.OrdinalIgnoreCase) || !string.Equals(script.Form?.Name, formName, StringComparison.OrdinalIgnoreCase))
                     continue;
-                var invoke = proxyType.GetMethods().FirstOrDefault(m => m.Name == "Invoke" && m.GetParameters().Length == args.Length && m.GetParameters().All(p => !p.ParameterType.IsByRef));
+                var invoke = proxyType.GetMethods().FirstOrDefault(m => m.Name == "Invoke" && m.GetParameters().Length == args.Length
+                    && m.GetParameters().All(p => p.ParameterType.GetElementType()?.IsGenericType ?? p.ParameterType.IsGenericType));
                 if (invoke == null) continue;
-                var values = invoke.GetParameters().Select((p, i) => Argument(p.ParameterType, args[i])).ToArray();
+                var values = invoke.GetParameters().Select((p, i) => Argument(p.ParameterType.GetElementType() ?? p.ParameterType, args[i])).ToArray();
                 var result = invoke.Invoke(instance, values);
                 return name + " returned " + (invoke.ReturnType == typeof(void) ? "" : "\"" + Format(result) + "\"");
             }
@@ -196,12 +197,9 @@ namespace Host
             catch (ReflectionTypeLoadException ex) { return ex.Types.Where(t => t != null); }
         }
 
-        private static object Argument(Type parameterType, string text)
-        {
-            if (!parameterType.IsGenericType) return Parse(text, parameterType);
-            var valueType = parameterType.GetGenericArguments()[0];
-            return Activator.CreateInstance(typeof(FieldReadOnly<>).MakeGenericType(valueType), Parse(text, valueType));
-        }
+        /// <summary>A field of the parameter's type that holds the value the text gives.</summary>
+        private static object Argument(Type fieldType, string text) =>
+            Activator.CreateInstance(fieldType, Parse(text, fieldType.GetGenericArguments()[0]));
 
         private static object Parse(string text, Type type)
         {
@@ -220,7 +218,7 @@ namespace Host
         private static DictionaryForm Form(string name)
         {
             var parts = name.Split(':');
-            var dictionary = parts.Length > 1 ? DictionaryRoot.Find(int.Parse(parts[0])) : Microsoft.Dexterity.Applications.DynamicsDictionary.root.Dictionary;
+            var dictionary = DictionaryRoot.Find(parts.Length > 1 ? int.Parse(parts[0]) : 0);
             return dictionary.Forms[parts.Last()];
         }
 
@@ -228,8 +226,7 @@ namespace Host
 
         private string Sql(string text)
         {
-            var globals = Microsoft.Dexterity.Applications.DynamicsDictionary.root.Dictionary.Globals;
-            string company = (string)globals["Intercompany ID"].BoxedValue;
+            string company = Dynamics.Globals.IntercompanyId;
             var result = new StringBuilder();
             using (var connection = Connect(company.Length > 0 ? company : "master"))
             using (var command = new SqlCommand(text, connection))

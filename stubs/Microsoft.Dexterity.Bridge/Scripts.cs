@@ -124,8 +124,8 @@ namespace Microsoft.Dexterity.Bridge
 
         protected Argument PrimitiveToArgument<T>(FieldReadOnly<T> field)
         {
-            var argument = new Argument { Value = field.Value };
-            if (field.IsAnchored)
+            var argument = new Argument { Value = field == null ? null : (object)field.Value };
+            if (field != null && field.IsAnchored)
             {
                 argument.Handle = field.FullName;
                 argument.ProductId = field.Dictionary?.ProductId ?? 0;
