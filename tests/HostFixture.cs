@@ -18,8 +18,11 @@ namespace Tests
         public readonly StringWriter Output = new StringWriter();
         public readonly HostProgram Host;
 
+        public readonly string EventLog = Path.Combine(Path.GetTempPath(), "host-eventlog");
+
         public HostFixture()
         {
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + EventLog);
             Server.Start();
             Host = HostProgram.Start(new HostSettings
             {
@@ -33,11 +36,13 @@ namespace Tests
 
         public string Run(string command) => Host.Execute(command);
 
-        public object Scalar(string sql, string database = "TWO")
+        /// <summary>Runs SQL on the stand-in as the host's user would, and gives the first value it returns.</summary>
+        public object Scalar(string sql, params (string name, object value)[] parameters)
         {
-            using (var connection = new SqlConnection($"Data Source=127.0.0.1,{Server.Port};Initial Catalog={database};User ID=sa;Password=;Pooling=false"))
+            using (var connection = new SqlConnection($"Data Source=127.0.0.1,{Server.Port};Initial Catalog=TWO;User ID=sa;Password=;Pooling=false"))
             using (var command = new SqlCommand(sql, connection))
             {
+                foreach (var (name, value) in parameters) command.Parameters.AddWithValue(name, value);
                 connection.Open();
                 return command.ExecuteScalar();
             }

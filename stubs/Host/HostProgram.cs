@@ -72,7 +72,7 @@ namespace Host
             string hostTables = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostTables.sql"));
             foreach (var db in new[] { settings.SystemDatabase }.Concat(settings.CompanyDatabases))
                 using (var connection = Connect("master"))
-                    Execute(connection, "CREATE DATABASE [" + db + "]");
+                    Execute(connection, "IF DB_ID(N'" + db + "') IS NULL CREATE DATABASE [" + db + "]");
             foreach (var db in settings.CompanyDatabases)
                 using (var connection = Connect(db))
                     Execute(connection, hostTables);
