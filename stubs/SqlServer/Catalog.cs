@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
-namespace SqlServer
+namespace SqlServerStandIn
 {
     internal sealed class Column
     {

@@ -6,7 +6,7 @@ using System.IO;
 using System.Linq;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
-namespace SqlServer
+namespace SqlServerStandIn
 {
     internal sealed partial class Runner
     {

@@ -9,7 +9,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
-namespace SqlServer
+namespace SqlServerStandIn
 {
     /// <summary>A table in a FROM clause, under the name the query gives it.</summary>
     internal sealed class Source

@@ -8,7 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
-namespace SqlServer
+namespace SqlServerStandIn
 {
     /// <summary>A small SQL Server on 127.0.0.1 that Mono's System.Data.SqlClient can talk to; its databases live in memory.</summary>
     public sealed class SqlServerStandIn : IDisposable

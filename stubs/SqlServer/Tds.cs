@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
-namespace SqlServer
+namespace SqlServerStandIn
 {
     internal sealed class TdsConnection
     {
