@@ -41,6 +41,7 @@ namespace SqlServerStandIn
     internal sealed class Database
     {
         public string Name;
+        public int Id;
         public Dictionary<string, Table> Tables = new Dictionary<string, Table>(StringComparer.OrdinalIgnoreCase);
         public Dictionary<string, Procedure> Procedures = new Dictionary<string, Procedure>(StringComparer.OrdinalIgnoreCase);
     }
@@ -54,8 +55,10 @@ namespace SqlServerStandIn
         public Catalog()
         {
             foreach (var name in new[] { "master", "tempdb", "model", "msdb" })
-                Databases[name] = new Database { Name = name };
+                Add(name);
         }
+
+        public void Add(string name) => Databases[name] = new Database { Name = name, Id = Databases.Count + 1 };
 
         public Database TempDb => Databases["tempdb"];
         public int NewObjectId() => ++nextObjectId;

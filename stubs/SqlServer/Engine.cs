@@ -172,7 +172,7 @@ namespace SqlServerStandIn
                 case CreateDatabaseStatement s:
                     if (catalog.Find(s.DatabaseName.Value) != null)
                         throw new SqlError(1801, $"Database '{s.DatabaseName.Value}' already exists. Choose a different database name.");
-                    catalog.Databases[s.DatabaseName.Value] = new Database { Name = s.DatabaseName.Value };
+                    catalog.Add(s.DatabaseName.Value);
                     AddDone(0, null);
                     break;
                 case UseStatement s:

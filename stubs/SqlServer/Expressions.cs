@@ -400,6 +400,11 @@ namespace SqlServerStandIn
                     var kind = f.Parameters.Count > 1 ? Eval(f.Parameters[1], scope) : new Val(SqlType.Int, null);
                     return new Val(SqlType.Int, a.IsNull ? null : ObjectId(Values.ToText(a.Value, a.Type, true), ((string)kind.Value)?.Trim().ToUpperInvariant()));
                 }
+                case "db_id":
+                {
+                    var a = f.Parameters.Count > 0 ? Eval(f.Parameters[0], scope) : new Val(SqlType.NVarChar128, db);
+                    return new Val(SqlType.Int, a.IsNull ? null : catalog.Find(Values.ToText(a.Value, a.Type, true))?.Id);
+                }
                 case "max":
                 case "min":
                 case "count":
