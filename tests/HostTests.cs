@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using System.IO;
 using System.Xml.Linq;
@@ -25,7 +26,7 @@ namespace Tests
         public void AddInRegistersNothingWhenItsDictionaryIsMissing()
         {
             string bin = Path.Combine(Path.GetTempPath(), "host-missing-dictionary");
-            CopyFolder(Path.GetDirectoryName(typeof(Host.HostProgram).Assembly.Location), bin);
+            CopyFolder(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar), bin);
             string config = Path.Combine(bin, "Host.exe.config");
             var settings = XDocument.Load(config);
             foreach (var add in settings.Descendants("add"))
