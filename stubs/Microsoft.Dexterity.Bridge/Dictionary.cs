@@ -270,7 +270,6 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         public BaseNamedCollection<FieldBase> Fields { get; }
-        public bool IsOpen { get; private set; } = true;
 
         /// <summary>A buffer of its own for the same table, its fields empty.</summary>
         public Table Clone() => new Table(dictionary, name, fullName);
@@ -278,7 +277,7 @@ namespace Microsoft.Dexterity.Bridge
         /// <summary>The buffer a table argument refers to.</summary>
         public Table Clone(TableReferenceValue reference) => reference?.Table ?? Clone();
 
-        public void Close() => IsOpen = false;
+        public void Close() { }
 
         public static Argument ToArgument(TableProxy table) => new Argument { Value = new TableReferenceValue(table.Table) };
     }
