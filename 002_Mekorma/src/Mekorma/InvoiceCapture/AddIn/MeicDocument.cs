@@ -358,7 +358,7 @@ Order by ME_ID, SEQUENCE1
         public static MeicDocument GetEmailBody(int docRcdId)
         {
             string sqlText = @"
-SELECT doc.MEIC_DocRcdId, doc.ME_ID, doc.SEQUENCE1, ME_Facility_ID
+SELECT doc.MEIC_DocRcdId, doc.ME_ID, doc.SEQUENCE1, doc.ME_Facility_ID
 	 , doc.EmailFromAddress, doc.EmailSubject, doc.MEIC_EmailToAddress, doc.MEIC_DateReceived
 	 , doc.fileName, doc.VENDORID, doc.VENDNAME, doc.DOCNUMBR, doc.DOCDATE, doc.MEIC_DocumentDescription
 	 , doc.MEIC_DocumentSubtotal, doc.MEIC_TaxAmount, doc.MEIC_DocumentTotal, doc.MEIC_DueDate, doc.PORDNMBR
