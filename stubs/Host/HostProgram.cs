@@ -139,7 +139,7 @@ namespace Host
                 var field = Field(words);
                 switch (verb)
                 {
-                    case "set": field.Change(Parse(words[4], field.BoxedValue.GetType())); break;
+                    case "set": field.ChangeByUser(Parse(words[4], field.BoxedValue.GetType())); break;
                     case "validate": field.RunValidate(); break;
                     case "click": field.Click(); break;
                     case "enter": field.Focus(); break;

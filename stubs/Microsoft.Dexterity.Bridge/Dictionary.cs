@@ -167,8 +167,6 @@ namespace Microsoft.Dexterity.Bridge
 
     public class DictionaryForm : DictionaryElement
     {
-        public Action Original;
-
         internal DictionaryForm(DictionaryRoot dictionary, string name)
         {
             this.dictionary = dictionary;
@@ -193,7 +191,6 @@ namespace Microsoft.Dexterity.Bridge
         {
             if (IsOpen) return;
             IsOpen = true;
-            Original?.Invoke();
             Windows[name].Open();
         }
 
@@ -207,7 +204,7 @@ namespace Microsoft.Dexterity.Bridge
 
     public class Window : DictionaryElement
     {
-        public Action OpenOriginal, CloseOriginal;
+        public Action OpenOriginal;
         internal readonly DictionaryForm form;
         internal event CancelEventHandler openBefore, closeBefore;
         internal event EventHandler openAfter, closeAfter;
@@ -238,7 +235,6 @@ namespace Microsoft.Dexterity.Bridge
         public void Close()
         {
             if (!IsOpen || !FieldBase.Before(closeBefore, this)) return;
-            CloseOriginal?.Invoke();
             IsOpen = false;
             IsChanged = false;
             closeAfter?.Invoke(this, EventArgs.Empty);

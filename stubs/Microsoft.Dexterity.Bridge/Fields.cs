@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Bridge
         }
         public void Click() => Run(clickBefore, Original, clickAfter);
         /// <summary>Sets the value as a user does and runs the change handlers.</summary>
-        public void Change(object value)
+        public void ChangeByUser(object value)
         {
             BoxedValue = value;
             change?.Invoke(this, EventArgs.Empty);
