@@ -101,15 +101,17 @@ namespace Tests
             host.Run("open 8210:MEIC_InvoiceValidation");
             host.Run("set 8210:MEIC_InvoiceValidation MEIC_InvoiceValidation \"(L) RefreshOnActivation\" 1");
             int printed = host.Output.ToString().Length;
+            var batchEntry = Dynamics.Forms.PmBatchEntry.PmBatchEntry;
+            string printedBatch = null;
+            System.ComponentModel.CancelEventHandler print = (sender, args) => printedBatch = batchEntry.BatchNumber.Value + " " + batchEntry.Origin.Value;
+            batchEntry.PrintButtonN.ClickBeforeOriginal += print;
 
             Assert.Equal("MEIC_Ctrl_AddIn.PrintPmEditList returned \"\"", host.Run("call MEIC_Ctrl_AddIn.PrintPmEditList B86"));
-            Assert.Equal("B86", Field(host, "PM_Batch_Entry", "Batch Number"));
-            Assert.Equal("1", Field(host, "PM_Batch_Entry", "Origin"));
+            batchEntry.PrintButtonN.ClickBeforeOriginal -= print;
+            Assert.Equal("B86 1", printedBatch);
             Assert.Contains("printing Payables Batch Edit List", host.Output.ToString().Substring(printed));
             Assert.Equal("False", Field(host, "8210:MEIC_InvoiceValidation", "(L) RefreshOnActivation", "MEIC_InvoiceValidation"));
             Assert.False(Dynamics.Forms.PmBatchEntry.IsOpen);
-            host.Run("set PM_Batch_Entry PM_Batch_Entry \"Batch Number\" \"\"");
-            host.Run("set PM_Batch_Entry PM_Batch_Entry Origin 0");
             host.Run("close 8210:MEIC_InvoiceValidation");
         }
 

@@ -3,8 +3,9 @@
  * the add-in reads back, in their plainest form (the host can't be had here). Opening an entry
  * window gives it the next document number and the default document type; OpenWithBatch opens
  * the window with the batch set; validating the payables purchases amount sets the document
- * amount; a save button saves and clears the window for the next document; a print button
- * prints a line naming its report.
+ * amount; a save button, and a purchasing entry window's post button, saves and clears the window
+ * for the next document; a print button prints a line naming its report. Closing a form
+ * discards its windows' values (stubs/Microsoft.Dexterity.Bridge).
  */
 using System;
 using System.IO;
@@ -41,6 +42,7 @@ namespace Host
             var invoice = Dynamics.Forms.PopInvoiceEntry.PopInvoiceEntry;
             WindowOf("POP_Invoice_Entry").OpenOriginal = () => invoice.PopReceiptNumber.Value = NextReceipt();
             invoice.SaveButton.Original = () => SaveReceipt("POP_Invoice_Entry");
+            invoice.PostButton.Original = () => SaveReceipt("POP_Invoice_Entry");
             invoice.WindowPrint.Original = () => output.WriteLine("printing Purchasing Invoice Edit List");
             OpenWithBatch("POP_Invoice_Entry");
 
@@ -51,6 +53,7 @@ namespace Host
                 receivings.PopType.Value = 1;
             };
             receivings.SaveButton.Original = () => SaveReceipt("POP_Receivings_Entry");
+            receivings.PostButton.Original = () => SaveReceipt("POP_Receivings_Entry");
             receivings.WindowPrint.Original = () => output.WriteLine("printing Receivings Edit List");
             OpenWithBatch("POP_Receivings_Entry");
         }

@@ -199,6 +199,7 @@ namespace Microsoft.Dexterity.Bridge
             if (!IsOpen) return;
             Windows[name].Close();
             IsOpen = false;
+            foreach (var window in Windows) window.Clear();
         }
     }
 
@@ -238,7 +239,14 @@ namespace Microsoft.Dexterity.Bridge
             IsOpen = false;
             IsChanged = false;
             closeAfter?.Invoke(this, EventArgs.Empty);
+            Clear();
             if (form != null && form.Name == name) form.Close();
+        }
+
+        /// <summary>Discards the values of the window's fields, as the host does when a window closes.</summary>
+        internal void Clear()
+        {
+            foreach (var field in Fields) field.Clear();
         }
     }
 
