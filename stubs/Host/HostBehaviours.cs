@@ -32,8 +32,8 @@ namespace Host
             {
                 pm.SaveRecord.Value = true;
                 pm.SaveRecord.RunValidate();
-                Clear("PM_Transaction_Entry");
-                Clear("PM_Transaction_Entry", "PM_Transaction_Entry_Payment_Terms");
+                WindowOf("PM_Transaction_Entry").Clear();
+                WindowOf("PM_Transaction_Entry", "PM_Transaction_Entry_Payment_Terms").Clear();
                 WindowOf("PM_Transaction_Entry").OpenOriginal();
             };
             pm.WindowPrint.Original = () => output.WriteLine("printing Payables Transaction Edit List");
@@ -62,14 +62,9 @@ namespace Host
 
         private static Window WindowOf(string form, string window = null) => DictionaryRoot.Find(0).Forms[form].Windows[window ?? form];
 
-        private static void Clear(string form, string window = null)
-        {
-            foreach (var field in WindowOf(form, window).Fields) field.Clear();
-        }
-
         private static void SaveReceipt(string form)
         {
-            Clear(form);
+            WindowOf(form).Clear();
             WindowOf(form).OpenOriginal();
         }
 

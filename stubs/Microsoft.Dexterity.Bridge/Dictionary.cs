@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         /// <summary>Discards the values of the window's fields, as the host does when a window closes.</summary>
-        internal void Clear()
+        public void Clear()
         {
             foreach (var field in Fields) field.Clear();
         }
