@@ -260,11 +260,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             hash ^= IsIndexSet.GetHashCode();
             hash ^= IsRangeSet.GetHashCode();
             hash ^= RowState.GetHashCode();
-            hash ^= MeAlert.GetHashCode();
+            hash ^= MeAlert == null ? 0 : MeAlert.GetHashCode();
             hash ^= MeAlertCode.GetHashCode();
             hash ^= MeIsLocked.GetHashCode();
             hash ^= MeMode.GetHashCode();
-            hash ^= MeNumberingKey.GetHashCode();
+            hash ^= MeNumberingKey == null ? 0 : MeNumberingKey.GetHashCode();
             hash ^= MeRangeSet.GetHashCode();
             return hash;
         }
