@@ -122,13 +122,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			hashCode ^= MeAccuracyFrom.GetHashCode();
 			hashCode ^= MeAccuracyTo.GetHashCode();
 			hashCode ^= MeToEmailOp1.GetHashCode();
-			hashCode ^= MeToEmail1.GetHashCode();
+			hashCode ^= (MeToEmail1 == null ? 0 : MeToEmail1.GetHashCode());
 			hashCode ^= MeToEmailOp2.GetHashCode();
-			hashCode ^= MeToEmail2.GetHashCode();
+			hashCode ^= (MeToEmail2 == null ? 0 : MeToEmail2.GetHashCode());
 			hashCode ^= MeUserToNotifyOp1.GetHashCode();
-			hashCode ^= MeUserToNotify1.GetHashCode();
+			hashCode ^= (MeUserToNotify1 == null ? 0 : MeUserToNotify1.GetHashCode());
 			hashCode ^= MeUserToNotifyOp2.GetHashCode();
-			hashCode ^= MeUserToNotify2.GetHashCode();
+			hashCode ^= (MeUserToNotify2 == null ? 0 : MeUserToNotify2.GetHashCode());
 
 			return hashCode;
 		}
