@@ -104,9 +104,26 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			}
 		}
 		
-		public bool IsEmpty { get { return _CompositeField.IsEmpty; } }
+		public bool IsEmpty { get { return IsAnchored ? _CompositeField.IsEmpty : StructIsEmpty(); } }
 		
-		public bool IsFilled { get { return _CompositeField.IsFilled; } }
+		public bool IsFilled { get { return IsAnchored ? _CompositeField.IsFilled : !StructIsEmpty(); } }
+		
+		private bool StructIsEmpty()
+		{
+			return _CompositeStruct.MeSelectionStates == 0
+				&& _CompositeStruct.MeicCompanyIdFrom == 0
+				&& _CompositeStruct.MeicCompanyIdTo == 0
+				&& _CompositeStruct.MeAccuracyFrom == 0
+				&& _CompositeStruct.MeAccuracyTo == 0
+				&& _CompositeStruct.MeToEmailOp1 == 0
+				&& string.IsNullOrEmpty(_CompositeStruct.MeToEmail1)
+				&& _CompositeStruct.MeToEmailOp2 == 0
+				&& string.IsNullOrEmpty(_CompositeStruct.MeToEmail2)
+				&& _CompositeStruct.MeUserToNotifyOp1 == 0
+				&& string.IsNullOrEmpty(_CompositeStruct.MeUserToNotify1)
+				&& _CompositeStruct.MeUserToNotifyOp2 == 0
+				&& string.IsNullOrEmpty(_CompositeStruct.MeUserToNotify2);
+		}
 		
 		public FieldReadOnly<short> MeSelectionStates
 		{
