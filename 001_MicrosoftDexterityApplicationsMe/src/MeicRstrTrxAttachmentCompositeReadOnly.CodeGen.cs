@@ -115,6 +115,10 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             get
             {
+                if (IsAnchored == false)
+                {
+                    return _CompositeStruct.Equals(default(MeicRstrTrxAttachmentCompositeData));
+                }
                 return _CompositeField.IsEmpty;
             }
         }
@@ -122,6 +126,10 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             get
             {
+                if (IsAnchored == false)
+                {
+                    return !_CompositeStruct.Equals(default(MeicRstrTrxAttachmentCompositeData));
+                }
                 return _CompositeField.IsFilled;
             }
         }
