@@ -116,6 +116,9 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         /// <value type="System.Boolean">True if all fields are empty. False if at least one field is filled.</value>
         public bool IsEmpty {
             get {
+                if ((IsAnchored == false)) {
+                    return (_CompositeStruct.Index == 0 && _CompositeStruct.IsAddingNew == false && _CompositeStruct.IsChanged == false && _CompositeStruct.IsCreated == false && _CompositeStruct.IsIndexSet == false && _CompositeStruct.IsRangeSet == false && _CompositeStruct.RowState == 0 && string.IsNullOrEmpty(_CompositeStruct.MeAlert) && _CompositeStruct.MeAlertCode == 0 && _CompositeStruct.MeIsLocked == false && _CompositeStruct.MeMode == 0 && string.IsNullOrEmpty(_CompositeStruct.MeNumberingKey) && _CompositeStruct.MeRangeSet == 0);
+                }
                 return this._CompositeField.IsEmpty;
             }
         }
