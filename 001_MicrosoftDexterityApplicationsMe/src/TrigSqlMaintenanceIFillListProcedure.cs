@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Interceptor);
+                this.AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove
             {
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Observer);
+                this.AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove
             {
