@@ -161,7 +161,7 @@ VALUES
 	  , Size = @Size
 	  , STRTDSCR = @StartDescription
 	  , fileName = @FileName
-WHERE 
+WHERE DEX_ROW_ID = @DexRowID
 ";
             using (var cn = GPConnector.GetConnection())
             {
@@ -180,6 +180,7 @@ WHERE
                     cmd.Parameters.AddWithValue("@Size", Size);
                     cmd.Parameters.AddWithValue("@StartDescription", StartDescription);
                     cmd.Parameters.AddWithValue("@FileName", FileName);
+                    cmd.Parameters.AddWithValue("@DexRowID", DexRowID);
                     cmd.ExecuteNonQuery();
                 }
             }
@@ -191,7 +192,7 @@ WHERE
             string sql = $@"
 	SELECT Attachment_ID, BusObjKey, CREATDDT, CREATETIME, DELETE1
 	, DOCNUMBR, EmailAllowAttachments, FileType, ORD, Size
-	, STRTDSCR, fileName FROM dbo.CO00105 
+	, STRTDSCR, fileName, DEX_ROW_ID FROM dbo.CO00105 
 WHERE {whereClause} 
 ";
             using (var cn = GPConnector.GetConnection())
@@ -218,6 +219,7 @@ WHERE {whereClause}
                             rr.Size = (int)rd["Size"];
                             rr.StartDescription = ((string)rd["STRTDSCR"]).Trim();
                             rr.FileName = ((string)rd["fileName"]).Trim();
+                            rr.DexRowID = (int)rd["DEX_ROW_ID"];
                             return rr;
                         }
                         return null;
