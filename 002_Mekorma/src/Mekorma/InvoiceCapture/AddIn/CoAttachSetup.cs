@@ -70,6 +70,7 @@ VALUES
 				cmd.Parameters.AddWithValue("@AllowRemoval",			AllowRemoval);
 				cmd.Parameters.AddWithValue("@AllowToDelete",			AllowToDelete);
 				cmd.Parameters.AddWithValue("@AttachmentAttributeDefault", AttachmentAttributeDefault);
+				cmd.Parameters.AddWithValue("@Attribute",				(short)0);
 				cmd.Parameters.AddWithValue("@CustomerAttachmentType",	CustomerAttachmentType);
 				cmd.Parameters.AddWithValue("@DeleteAfterAttach",		DeleteAfterAttach);
 				cmd.Parameters.AddWithValue("@DeletePassword",			DeletePassword);
@@ -101,7 +102,7 @@ VALUES
 	  , Allow_Removal = @AllowRemoval
 	  , AllowToDelete = @AllowToDelete
 	  , AttachAttributeDefault = @AttachmentAttributeDefault
-	  , Attribute = @Attribute
+	  , Attribute = Attribute
 	  , CustomerAttachmentType = @CustomerAttachmentType
 	  , Delete_After_Attach = @DeleteAfterAttach
 	  , DeletePassword = @DeletePassword
@@ -120,7 +121,7 @@ VALUES
 	  , SETUPKEY = @SetupKey
 	  , VendorAttachmentType = @VendorAttachmentType
 	  , View_Attachment = @ViewAttachment
-WHERE 
+WHERE SETUPKEY = @SetupKey
 ";
 			using (var cnn = GPConnector.GetConnection())
 			{
@@ -154,11 +155,11 @@ WHERE
 		}
 		public CoAttachSetup Get(string whereClause, Action<SqlCommand> parameters) {
 			var sql = @"
-	SELECT @AllowAttachmentsEmail, @AllowInInquiry, @Allow_Removal, @AllowToDelete, @AttachAttributeDefault
-	, @Attribute, @CustomerAttachmentType, @Delete_After_Attach, @DeletePassword, @EmailMaxFileSize
-	, @EmailSetFileSize, @EmpExpenseAttachType, @Enable_Feature, @Flow_From_Customer, @FlowFromEmployeeExpense
-	, @Flow_From_Item, @Flow_From_Vendor, @InquiryPassword, @Internal_Attachment, @ItemAttachmentType
-	, @Scan_Location, @SETUPKEY, @VendorAttachmentType, @View_Attachment FROM dbo.CO40100 
+	SELECT AllowAttachmentsEmail, AllowInInquiry, Allow_Removal, AllowToDelete, AttachAttributeDefault
+	, Attribute, CustomerAttachmentType, Delete_After_Attach, DeletePassword, EmailMaxFileSize
+	, EmailSetFileSize, EmpExpenseAttachType, Enable_Feature, Flow_From_Customer, FlowFromEmployeeExpense
+	, Flow_From_Item, Flow_From_Vendor, InquiryPassword, Internal_Attachment, ItemAttachmentType
+	, Scan_Location, SETUPKEY, VendorAttachmentType, View_Attachment FROM dbo.CO40100 
 WHERE " + whereClause + @" 
 ";
 			using (var cnn = GPConnector.GetConnection())
