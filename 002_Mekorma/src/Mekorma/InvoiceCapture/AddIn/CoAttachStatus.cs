@@ -59,7 +59,7 @@ VALUES
 	  , CREATDDT = @CreatedDate
 	  , CREATETIME = @CreatedTime
 	  , CRUSRID = @CreatedUserId
-WHERE 
+WHERE DEX_ROW_ID = @DexRowID
 ";
 			using (var cnn = GPConnector.GetConnection())
 			{
@@ -71,13 +71,14 @@ WHERE
 				cmd.Parameters.AddWithValue("@CreatedDate",				CreatedDate);
 				cmd.Parameters.AddWithValue("@CreatedTime",				Utils.ToDexTime(CreatedTime));
 				cmd.Parameters.AddWithValue("@CreatedUserId",			CreatedUserId);
+				cmd.Parameters.AddWithValue("@DexRowID",				DexRowID);
 				cmd.ExecuteNonQuery();
 			}
 		}
 		public CoAttachStatus Get(string whereClause, Action<SqlCommand> parameters) {
 			var sql = @"
-	SELECT @Attachment_ID, @AttachmentStatus, @BusObjKey, @CREATDDT, @CREATETIME
-	, @CRUSRID FROM dbo.CO00104 
+	SELECT Attachment_ID, AttachmentStatus, BusObjKey, CREATDDT, CREATETIME
+	, CRUSRID, DEX_ROW_ID FROM dbo.CO00104 
 WHERE " + whereClause + @" 
 ";
 			using (var cnn = GPConnector.GetConnection())
@@ -96,6 +97,7 @@ WHERE " + whereClause + @"
 						model.CreatedDate				= (DateTime)rdr["CREATDDT"];
 						model.CreatedTime				= (DateTime)rdr["CREATETIME"];
 						model.CreatedUserId				= ((string)rdr["CRUSRID"]).Trim();
+						model.DexRowID					= (int)rdr["DEX_ROW_ID"];
 						return model;
 					}
 				}
