@@ -46,6 +46,7 @@ namespace Mekorma.InvoiceCapture.AddIn
                     CurrentFile = fullPath;
                 }
 
+                CurrentProcess?.Dispose();
                 CurrentProcess = Process.Start(fullPath);
 
                 if (CurrentProcess == null)
@@ -63,8 +64,16 @@ namespace Mekorma.InvoiceCapture.AddIn
         {
             try
             {
-                CurrentProcess?.Kill();
+                var process = CurrentProcess;
                 CurrentProcess = null;
+                using (process)
+                {
+                    if (process != null && !process.HasExited)
+                    {
+                        process.Kill();
+                        process.WaitForExit();
+                    }
+                }
 
                 return "";
             }
