@@ -14,6 +14,8 @@ namespace Mekorma.InvoiceCapture.AddIn
 
         private static readonly EventLog EventLog = new EventLog();
 
+        private static bool sourceUnavailable;
+
         #endregion Instance Variables
 
         #region Public Methods and Operators
@@ -37,6 +39,9 @@ namespace Mekorma.InvoiceCapture.AddIn
 
         private static bool EventSourceExists()
         {
+            if (sourceUnavailable)
+                return false;
+
             EventLog.Log = MekormaEventLog;
             EventLog.Source = MEEventSource;
 
@@ -53,6 +58,7 @@ namespace Mekorma.InvoiceCapture.AddIn
             }
             catch
             {
+                sourceUnavailable = true;
                 MessageBox.Show("Mekorma requires Dynamics GP to be 'Run As Admin' after installation", "Mekorma Invoice Capture AddIn");
                 return false;
             }
