@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -96,9 +97,9 @@ namespace Mekorma.InvoiceCapture.AddIn
                     }
 
                 }
-                catch 
+                catch (Exception ex)
                 {
-                   
+                    EventLogger.Write(EventLogEntryType.Error, 1, EventLogger.Verbosity.Error, new[] { "Unable to store the extracted data of document " + ME_ID + ": " + ex.Message });
                 }
             }
         }
