@@ -123,16 +123,16 @@ UPDATE dbo.MEIC_Extract_KV
 		}
 		#region Disposable
 		private Boolean _disposed = false;
-		public void Dispose() { Dispose(false); }
+		public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 		~MeicExtractKv() {
-			Dispose(true);
-			GC.SuppressFinalize(this);
+			Dispose(false);
 		}
 		protected virtual void Dispose(Boolean disposing)
 		{
 			if (_disposed) return;
-			if (disposing) { }
-			if (_tableBuffer != null) _tableBuffer.Close();
+			if (disposing) {
+				if (_tableBuffer != null) _tableBuffer.Close();
+			}
 			_disposed = true;
 		}
 		#endregion
