@@ -27,7 +27,8 @@ namespace Mekorma.InvoiceCapture.AddIn
 
                 if (invForm.PopReceiptNumber != null)
                 {
-                    var hdr = MeicTransactionHeader.GetByRecordId(hdrRcdId);
+                    using (var hdr = MeicTransactionHeader.GetByRecordId(hdrRcdId))
+                    {
                     Microsoft.Dexterity.Applications.MekormaInvoiceCapture.Forms.MeicInvoiceValidation.Procedures.SetPopInvoiceEntityId.Invoke(hdr.Entity);
 
                     invForm.LocalReceiptNumPre.RunValidate();
@@ -59,6 +60,7 @@ namespace Mekorma.InvoiceCapture.AddIn
                     }
 
                     hdr.SaveAll();
+                    }
                 }
             }
             catch (Exception ex)
