@@ -25,7 +25,8 @@ namespace Mekorma.InvoiceCapture.AddIn
 
                 if (wnd.PopReceiptNumber != null)
                 {
-                    var trxHeader = MeicTransactionHeader.GetByRecordId(hdrRcdId);
+                    using (var trxHeader = MeicTransactionHeader.GetByRecordId(hdrRcdId))
+                    {
                     MekormaInvoiceCapture.Forms.MeicInvoiceValidation.Procedures.SetPopInvoiceEntityId.Invoke(trxHeader.Entity);
 
                     wnd.LocalReceiptNumPre.RunValidate();
@@ -56,6 +57,7 @@ namespace Mekorma.InvoiceCapture.AddIn
                     }
 
                     trxHeader.SaveAll();
+                    }
                 }
             }
             catch (Exception ex)
