@@ -179,7 +179,7 @@ VALUES
 	  , Replaced_Attachment = @ReplacedAttachment
 	  , View_Attachment = @ViewAttachment
 	  , fileName = @FileName
-WHERE 
+WHERE Attachment_ID = @AttachmentId
 ";
 
 			using (var conn = GpAddIn.GPConnector.GetConnection())
