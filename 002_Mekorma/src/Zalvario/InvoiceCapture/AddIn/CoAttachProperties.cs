@@ -89,6 +89,7 @@ VALUES
 			{
 				var cmd = conn.CreateCommand();
 				cmd.CommandText = insertSql;
+				cmd.Parameters.AddWithValue("@AttributeShortName", string.Empty);
 				cmd.Parameters.AddWithValue("@AllowAttachmentsEmail", this.AllowAttachmentsEmail);
 				cmd.Parameters.AddWithValue("@AttachmentAttributeDefault", this.AttachmentAttributeDefault);
 				cmd.Parameters.AddWithValue("@AttachmentId", this.AttachmentId);
@@ -105,10 +106,10 @@ VALUES
 	SET AllowAttachmentsEmail = @AllowAttachmentsEmail
 	  , AttachAttributeDefault = @AttachmentAttributeDefault
 	  , Attachment_ID = @AttachmentId
-	  , AttributeShortName = @AttributeShortName
+	  , AttributeShortName = AttributeShortName
 	  , BusObjKey = @BusObjKey
 	  , DefaultAttachType = @DefaultAttachType
-WHERE 
+WHERE Attachment_ID = @AttachmentId AND BusObjKey = @BusObjKey
 ";
 
 			using (var conn = GpAddIn.GPConnector.GetConnection())
