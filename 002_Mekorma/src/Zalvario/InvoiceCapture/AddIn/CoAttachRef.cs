@@ -162,7 +162,7 @@ VALUES
 	  , DELETE1 = @Delete
 	  , HISTRX = @HistoryTrx
 	  , WorkflowStepInstanceID = @WorkflowStepInstanceId
-WHERE 
+WHERE BusObjKey = @BusObjKey AND Attachment_ID = @AttachmentId
 ";
 
 			using (var conn = GpAddIn.GPConnector.GetConnection())
