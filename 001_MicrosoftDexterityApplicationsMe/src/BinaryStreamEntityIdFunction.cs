@@ -117,8 +117,8 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    // Attaches the handler with AttachType.Before, ahead of the function body.
-                    this.AddEventHandler(value, AttachType.Before);
+                    // Attaches the handler with AttachType.BeforeOriginal, ahead of the function body.
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

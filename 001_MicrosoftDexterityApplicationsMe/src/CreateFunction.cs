@@ -117,9 +117,9 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    // Attaches with AttachType.Before, registering the handler for the point ahead
+                    // Attaches with AttachType.BeforeOriginal, registering the handler for the point ahead
                     // of the script body.
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

@@ -119,9 +119,9 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    // Registers the handler with AttachType.Before; the base class keeps it for
+                    // Registers the handler with AttachType.BeforeOriginal; the base class keeps it for
                     // the point ahead of the script body.
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 {
                     // Before-type attachment: the handler is registered for the point ahead of the
                     // function body.
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 add
                 {
                     // Attaches the handler ahead of the function body.
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
                 add
                 {
                     // Attaches the handler before the function body.
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

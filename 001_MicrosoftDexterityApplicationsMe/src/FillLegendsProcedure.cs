@@ -120,9 +120,9 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    // Registers the handler with AttachType.Before, for the point ahead of the
+                    // Registers the handler with AttachType.BeforeOriginal, for the point ahead of the
                     // procedure body.
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -139,9 +139,9 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    // Registers the handler with AttachType.After, for the point following the
+                    // Registers the handler with AttachType.AfterOriginal, for the point following the
                     // procedure body.
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

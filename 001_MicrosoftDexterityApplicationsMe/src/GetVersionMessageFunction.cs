@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Interceptor);
+                this.AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove
             {
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Observer);
+                this.AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove
             {

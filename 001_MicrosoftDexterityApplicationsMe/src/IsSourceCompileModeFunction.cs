@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Interceptor);
+                this.AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove
             {
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Observer);
+                this.AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove
             {

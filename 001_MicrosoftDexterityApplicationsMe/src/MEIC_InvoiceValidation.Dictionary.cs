@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -605,7 +605,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -748,7 +748,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     RemoveEventHandler(value);

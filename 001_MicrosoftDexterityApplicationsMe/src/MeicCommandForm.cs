@@ -155,13 +155,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -256,13 +256,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -387,13 +387,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -488,13 +488,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -578,13 +578,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -668,13 +668,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -758,13 +758,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -978,13 +978,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			

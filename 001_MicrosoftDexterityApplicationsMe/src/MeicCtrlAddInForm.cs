@@ -170,24 +170,24 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         public class CloseDocumentFunction : FunctionBase
         {
             /// <summary>
-            /// Handlers added here are registered with AttachType.Before, so they run ahead of the
+            /// Handlers added here are registered with AttachType.BeforeOriginal, so they run ahead of the
             /// script itself. Removal needs only the delegate, because RemoveEventHandler takes no
             /// attach type.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             /// <summary>
-            /// Handlers added here are registered with AttachType.After, so the result they read
+            /// Handlers added here are registered with AttachType.AfterOriginal, so the result they read
             /// through InvokeEventArgs is taken once the script has run, and they may still replace
             /// it.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -351,13 +351,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -513,13 +513,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -676,13 +676,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -822,13 +822,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -970,13 +970,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -1122,13 +1122,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -1265,13 +1265,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -1418,13 +1418,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -1569,13 +1569,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -1716,13 +1716,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -1856,13 +1856,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -1988,13 +1988,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -2126,13 +2126,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -2264,13 +2264,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -2399,13 +2399,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -2538,13 +2538,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     
@@ -2666,13 +2666,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Before); }
+                add { AddEventHandler(value, AttachType.BeforeOriginal); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.After); }
+                add { AddEventHandler(value, AttachType.AfterOriginal); }
                 remove { RemoveEventHandler(value); }
             }
     

@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
 				}
 				remove
 				{
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
 				}
 				remove
 				{
@@ -619,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
 				}
 				remove
 				{
@@ -631,7 +631,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
 				}
 				remove
 				{
@@ -848,7 +848,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
 				}
 				remove
 				{
@@ -860,7 +860,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
 				}
 				remove
 				{
@@ -1003,7 +1003,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
 				}
 				remove
 				{
@@ -1015,7 +1015,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+					this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
 				}
 				remove
 				{

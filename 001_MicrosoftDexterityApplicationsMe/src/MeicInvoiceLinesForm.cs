@@ -151,11 +151,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this procedure within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this procedure within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -163,11 +163,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -279,11 +279,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this procedure within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this procedure within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -291,11 +291,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -397,11 +397,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this procedure within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this procedure within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -409,11 +409,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -554,11 +554,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -566,11 +566,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -691,11 +691,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -703,11 +703,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -828,11 +828,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -840,11 +840,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -965,11 +965,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -977,11 +977,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1112,11 +1112,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             private string documentation;
             
             /// <summary>
-            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.Before, it will occur before other instances' InvokeAfterOriginal events
+            /// This event occurs before the original script's body executes. This event will not occur if you attach to this function within its own instance. If the Options argument on the attach call includes AttachType.BeforeOriginal, it will occur before other instances' InvokeAfterOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1124,11 +1124,11 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
             
             /// <summary>
-            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.After, it will occur after other instances' InvokeBeforeOriginal events
+            /// This event occurs after the original script's body executes. If the Options argument on the attach call includes AttachType.AfterOriginal, it will occur after other instances' InvokeBeforeOriginal events
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -65,12 +65,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			private string documentation;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.Before);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.BeforeOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.After);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.AfterOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			private GetVendorAccountDefaultFunction()
@@ -176,12 +176,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			private string documentation;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.Before);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.BeforeOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.After);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.AfterOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			private IsEntityIdAssignedToUserFunction()
@@ -294,12 +294,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			private string documentation;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.Before);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.BeforeOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.After);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.AfterOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			private IsExistsFunction()
@@ -398,12 +398,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			private string documentation;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.Before);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.BeforeOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.After);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.AfterOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			private IsVendorAssignedEntityFunction()
@@ -509,12 +509,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			private string documentation;
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.Before);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.BeforeOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.After);}
+				add {base.AddEventHandler(value, Dexterity.Bridge.AttachType.AfterOriginal);}
 				remove {base.RemoveEventHandler(value);}
 			}
 			private RecordSetSizeFunction()

@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -675,7 +675,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before);
+                    this.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.After);
+                    this.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.UpdateHeaderEntityProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.UpdateHeaderEntityProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.CleanUpTablesProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.CleanUpTablesProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.DiscardTrxMapProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.DiscardTrxMapProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.GetInvoiceCaptureVoucherProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.GetInvoiceCaptureVoucherProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.LoadAndDisplayListViewProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.LoadAndDisplayListViewProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.LoadDefaultAccountDdlProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -671,7 +671,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.LoadDefaultAccountDdlProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -803,7 +803,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.MultiplePmTransactionsDiscardProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event MeicInvoiceValidationForm.MultiplePmTransactionsDiscardProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -587,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -787,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -799,7 +799,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -957,7 +957,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -969,7 +969,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1113,7 +1113,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1125,7 +1125,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -697,7 +697,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -706,7 +706,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.Before);
+				base.AddEventHandler(value, AttachType.BeforeOriginal);
 			}
 
 			remove
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.After);
+				base.AddEventHandler(value, AttachType.AfterOriginal);
 			}
 
 			remove

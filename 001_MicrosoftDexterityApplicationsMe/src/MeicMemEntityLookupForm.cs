@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Standard);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Standard);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Standard);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove
                 {
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove
                 {

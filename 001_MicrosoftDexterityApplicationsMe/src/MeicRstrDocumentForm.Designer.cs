@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -475,7 +475,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -736,7 +736,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -745,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -871,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1035,7 +1035,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1044,7 +1044,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1199,7 +1199,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1208,7 +1208,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1334,7 +1334,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1343,7 +1343,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1469,7 +1469,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1478,7 +1478,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1604,7 +1604,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1613,7 +1613,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1739,7 +1739,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1748,7 +1748,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1874,7 +1874,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1883,7 +1883,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2009,7 +2009,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2018,7 +2018,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2173,7 +2173,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2182,7 +2182,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2337,7 +2337,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2346,7 +2346,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2501,7 +2501,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2510,7 +2510,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2665,7 +2665,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2674,7 +2674,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2789,7 +2789,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2798,7 +2798,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2953,7 +2953,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2962,7 +2962,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3088,7 +3088,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3097,7 +3097,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3223,7 +3223,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3232,7 +3232,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3358,7 +3358,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3367,7 +3367,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3493,7 +3493,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3502,7 +3502,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3628,7 +3628,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3637,7 +3637,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3792,7 +3792,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@Before);
+                    base.AddEventHandler(value, AttachType.BeforeOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3801,7 +3801,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.@After);
+                    base.AddEventHandler(value, AttachType.AfterOriginal);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -41,12 +41,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			FillLegendsProcedure() { }
@@ -195,12 +195,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			AccuracyFromFunction() { }
@@ -352,12 +352,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			AccuracyToFunction() { }
@@ -509,12 +509,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			CompanyIdFromFunction() { }
@@ -666,12 +666,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			CompanyIdToFunction() { }
@@ -823,12 +823,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			CreateFunction() { }
@@ -930,12 +930,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			IsUnrestrictedFunction() { }
@@ -1071,12 +1071,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			SelectionStatesFunction() { }
@@ -1228,12 +1228,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			ToEmailFunction() { }
@@ -1432,12 +1432,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			string documentation = null;
 			public new event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.Before); }
+				add { AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			public new event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.After); }
+				add { AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { RemoveEventHandler(value); }
 			}
 			UserToNotifyFunction() { }

@@ -128,13 +128,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -282,13 +282,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -421,13 +421,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -560,13 +560,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -665,13 +665,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -826,13 +826,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -987,13 +987,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1148,13 +1148,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1309,13 +1309,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1470,13 +1470,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1600,13 +1600,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1739,13 +1739,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1878,13 +1878,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -2017,13 +2017,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -2156,13 +2156,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -2295,13 +2295,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.Before); }
+				add { base.AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, Dex.AttachType.After); }
+				add { base.AddEventHandler(value, Dex.AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 

@@ -132,13 +132,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -281,13 +281,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -385,13 +385,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -511,13 +511,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -645,13 +645,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -779,13 +779,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -913,13 +913,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -1047,13 +1047,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -1181,13 +1181,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 
@@ -1315,13 +1315,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.Before); }
+				add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { this.AddEventHandler(value, AttachType.After); }
+				add { this.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { this.RemoveEventHandler(value); }
 			}
 

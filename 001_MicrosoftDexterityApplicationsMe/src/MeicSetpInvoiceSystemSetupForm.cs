@@ -150,12 +150,12 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.Before); }
+				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.After); }
+				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
 				remove { base.RemoveEventHandler(value); }
 			}
 

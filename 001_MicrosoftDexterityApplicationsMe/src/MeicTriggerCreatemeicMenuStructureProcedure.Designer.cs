@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.Before);
+				base.AddEventHandler(value, AttachType.BeforeOriginal);
 			}
 
 			remove
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.After);
+				base.AddEventHandler(value, AttachType.AfterOriginal);
 			}
 
 			remove

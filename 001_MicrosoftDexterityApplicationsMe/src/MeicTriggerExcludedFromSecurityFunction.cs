@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Interceptor);
+                this.AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove
             {
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Observer);
+                this.AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove
             {

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.Before);
+				base.AddEventHandler(value, AttachType.BeforeOriginal);
 			}
 
 			remove
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.After);
+				base.AddEventHandler(value, AttachType.AfterOriginal);
 			}
 
 			remove

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             /// </summary>
             public event ResetNumberingProcedure.InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
                 remove { this.RemoveEventHandler(value); }
             }
             /// <summary>
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             /// </summary>
             public event ResetNumberingProcedure.InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
                 remove { this.RemoveEventHandler(value); }
             }
 
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             /// </summary>
             public event ExistsFunction.InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
                 remove { this.RemoveEventHandler(value); }
             }
             /// <summary>
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             /// </summary>
             public event ExistsFunction.InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
                 remove { this.RemoveEventHandler(value); }
             }
 

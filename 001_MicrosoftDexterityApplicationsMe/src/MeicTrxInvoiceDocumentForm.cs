@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             /// </summary>
             public event ExistsFunction.InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
                 remove { this.RemoveEventHandler(value); }
             }
             /// <summary>
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
             /// </summary>
             public event ExistsFunction.InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
                 remove { this.RemoveEventHandler(value); }
             }
 

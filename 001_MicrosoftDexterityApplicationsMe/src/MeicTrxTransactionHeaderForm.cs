@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -865,7 +865,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -991,7 +991,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1000,7 +1000,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1106,7 +1106,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1115,7 +1115,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1221,7 +1221,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1230,7 +1230,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1336,7 +1336,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.Before);
+					base.AddEventHandler(value, AttachType.BeforeOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1345,7 +1345,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, AttachType.After);
+					base.AddEventHandler(value, AttachType.AfterOriginal);
 				}
 				remove {
 					base.RemoveEventHandler(value);

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
             }
             remove {
                 this.RemoveEventHandler(value);

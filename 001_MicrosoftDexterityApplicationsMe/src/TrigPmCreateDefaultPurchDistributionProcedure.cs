@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Interceptor);
+                this.AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove
             {
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Observer);
+                this.AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove
             {

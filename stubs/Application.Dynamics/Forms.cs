@@ -141,8 +141,8 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
             public static OpenWithBatchProcedure _Instance { get { return instance ?? (instance = new OpenWithBatchProcedure()); } }
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
 
             protected override Script WrappedScript { get { return root.Dictionary.Forms["POP_Invoice_Entry"].Procedures["OpenWithBatch"]; } }
 
@@ -174,8 +174,8 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
             public static UpdateScrollControlsProcedure _Instance { get { return instance ?? (instance = new UpdateScrollControlsProcedure()); } }
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
 
             protected override Script WrappedScript { get { return root.Dictionary.Forms["POP_Invoice_Entry"].Procedures["UpdateScrollControls"]; } }
 
@@ -280,8 +280,8 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
             public static OpenWithBatchProcedure _Instance { get { return instance ?? (instance = new OpenWithBatchProcedure()); } }
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
 
             protected override Script WrappedScript { get { return root.Dictionary.Forms["POP_Receivings_Entry"].Procedures["OpenWithBatch"]; } }
 
@@ -313,8 +313,8 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
             public static UpdateScrollControlsProcedure _Instance { get { return instance ?? (instance = new UpdateScrollControlsProcedure()); } }
 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
 
             protected override Script WrappedScript { get { return root.Dictionary.Forms["POP_Receivings_Entry"].Procedures["UpdateScrollControls"]; } }
 

@@ -22,8 +22,8 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
         public static AddSuccessfulLoginRecordProcedure _Instance { get { return instance ?? (instance = new AddSuccessfulLoginRecordProcedure()); } }
 
-        public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
 
         protected override Script WrappedScript { get { return root.Dictionary.Procedures["Add_Successful_Login_Record"]; } }
 
@@ -57,8 +57,8 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
         public static PmTransactionEntryDeleteProcedure _Instance { get { return instance ?? (instance = new PmTransactionEntryDeleteProcedure()); } }
 
-        public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
 
         protected override Script WrappedScript { get { return root.Dictionary.Procedures["PM_Transaction_Entry_Delete"]; } }
 

@@ -20,14 +20,7 @@ namespace Microsoft.Dexterity.Bridge
         public string Name { get; }
     }
 
-    public enum AttachType
-    {
-        Before, After,
-        BeforeOriginal = Before, AfterOriginal = After,
-        Pre = Before, Post = After,
-        Interceptor = Before, Observer = After,
-        Standard = Before
-    }
+    public enum AttachType { BeforeOriginal, AfterOriginal }
 
     public enum InvokeOptions { None, Default = None, Safe, NoUserInterface, InvokeAny }
 
@@ -104,9 +97,9 @@ namespace Microsoft.Dexterity.Bridge
             lock (handlers) current = handlers.ToList();
             var returnValue = IsFunction ? args[0] : null;
             var parameters = IsFunction ? args.Skip(1).ToArray() : args;
-            foreach (var h in current.Where(h => h.type == AttachType.Before)) h.proxy.Fire(parameters, returnValue, h.handler);
+            foreach (var h in current.Where(h => h.type == AttachType.BeforeOriginal)) h.proxy.Fire(parameters, returnValue, h.handler);
             Original?.Invoke(args);
-            foreach (var h in current.Where(h => h.type == AttachType.After)) h.proxy.Fire(parameters, returnValue, h.handler);
+            foreach (var h in current.Where(h => h.type == AttachType.AfterOriginal)) h.proxy.Fire(parameters, returnValue, h.handler);
         }
     }
 

@@ -69,11 +69,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private FillLegendsProcedure ()
@@ -190,11 +190,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private CreateFunction ()
@@ -267,11 +267,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private IsUnrestrictedFunction ()
@@ -363,11 +363,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private SelectionStatesFunction ()
@@ -466,11 +466,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private UsageCountFromFunction ()
@@ -569,11 +569,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private UsageCountToFunction ()
@@ -672,11 +672,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private VendorIdFunction ()
@@ -796,11 +796,11 @@ public class MeicRstrVendorNameMapForm : FormProxy, IDisposable {
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
         private VendorNameFunction ()

@@ -669,12 +669,12 @@ namespace Microsoft.Dexterity.Applications {
 
             public class CloseWindowProcedure : ProcedureBase {
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, AttachType.Before); }
+                    add { AddEventHandler(value, AttachType.BeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, AttachType.After); }
+                    add { AddEventHandler(value, AttachType.AfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
@@ -745,12 +745,12 @@ namespace Microsoft.Dexterity.Applications {
 
             public class InitializeWindowRibbonProcedure : ProcedureBase {
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, AttachType.Before); }
+                    add { AddEventHandler(value, AttachType.BeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, AttachType.After); }
+                    add { AddEventHandler(value, AttachType.AfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
@@ -875,12 +875,12 @@ namespace Microsoft.Dexterity.Applications {
 
             public class OpenWindowProcedure : ProcedureBase {
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, AttachType.Before); }
+                    add { AddEventHandler(value, AttachType.BeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, AttachType.After); }
+                    add { AddEventHandler(value, AttachType.AfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
@@ -973,12 +973,12 @@ namespace Microsoft.Dexterity.Applications {
 
             public class PopulateUserDefinedPromptArrayProcedure : ProcedureBase {
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, AttachType.Before); }
+                    add { AddEventHandler(value, AttachType.BeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, AttachType.After); }
+                    add { AddEventHandler(value, AttachType.AfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
@@ -1071,12 +1071,12 @@ namespace Microsoft.Dexterity.Applications {
 
             public class UpdateWindowProcedure : ProcedureBase {
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, AttachType.Before); }
+                    add { AddEventHandler(value, AttachType.BeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, AttachType.After); }
+                    add { AddEventHandler(value, AttachType.AfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
                 
