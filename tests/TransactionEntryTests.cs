@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Issue 8: the creation jobs fill the host's entry windows from headers an import made.</summary>
+    /// <summary>The creation jobs fill the host's entry windows from headers an import made.</summary>
     [Collection("host")]
     public class TransactionEntryTests
     {

@@ -6,7 +6,7 @@ using static Tests.TransactionEntryTests;
 
 namespace Tests
 {
-    /// <summary>Issue 9: the host's entry windows tell the add-in of saves, posts and deletes; documents become host attachments.</summary>
+    /// <summary>The host's entry windows tell the add-in of saves, posts and deletes; documents become host attachments.</summary>
     [Collection("host")]
     public class WindowEventsTests
     {
