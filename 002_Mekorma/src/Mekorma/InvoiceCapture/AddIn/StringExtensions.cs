@@ -3,7 +3,7 @@ using System.Globalization;
 
 namespace Mekorma.InvoiceCapture.AddIn
 {
-    public static class StringEntensions
+    public static class StringExtensions
     {
         public static decimal ConvertToMoney(this string data)
         {
