@@ -80,7 +80,7 @@ public class MeicTrxAttachment : IDisposable
         }
     }
 
-    public static void Detatch(int docRcdId, int hdrRcdId)
+    public static void Detach(int docRcdId, int hdrRcdId)
     {
         string query = """
             DELETE dbo.MEIC_TrxAttachment where MEIC_TrxHdrRcdId = @HdrRcdId and MEIC_DocRcdId = @DocRcdId

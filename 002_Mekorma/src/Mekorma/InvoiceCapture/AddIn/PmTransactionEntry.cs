@@ -170,7 +170,7 @@ SELECT " + TrxHdrRcdId + @" FROM " + tempTableName + @"
                 
                 batchEntryWin.PrintButtonN.RunValidate();
 
-                TransactionManagement.DeacivateRefresh();
+                TransactionManagement.DeactivateRefresh();
                 batchEntryWindow.Close();
                 return "";
             }

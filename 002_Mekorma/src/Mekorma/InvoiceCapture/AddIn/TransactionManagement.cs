@@ -161,7 +161,7 @@ namespace Mekorma.InvoiceCapture.AddIn
             return newHdrRcdId;
         }
 
-        public static void AcivateRefresh()
+        public static void ActivateRefresh()
         {
             Meic.Forms.MeicInvoiceLines.Close();
 
@@ -172,7 +172,7 @@ namespace Mekorma.InvoiceCapture.AddIn
             }
         }
 
-        public static void DeacivateRefresh()
+        public static void DeactivateRefresh()
         {
             Meic.Forms.MeicInvoiceLines.Close();
 
@@ -198,7 +198,7 @@ namespace Mekorma.InvoiceCapture.AddIn
                     header.SaveAll();
                 }
 
-                AcivateRefresh();
+                ActivateRefresh();
             }
             catch (Exception ex)
             {
@@ -226,7 +226,7 @@ namespace Mekorma.InvoiceCapture.AddIn
                         header.CopyAttachments(dynamicsFormId);
                 }
 
-                AcivateRefresh();
+                ActivateRefresh();
             }
             catch (Exception ex)
             {
