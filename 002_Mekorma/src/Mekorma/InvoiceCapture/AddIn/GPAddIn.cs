@@ -163,7 +163,7 @@ namespace Mekorma.InvoiceCapture.AddIn
             
             popWindow.SaveButton.ClickBeforeOriginal += (sender, args) =>
             {
-                const int docId = 3;
+                const int docId = PopReceivingsEntry.POPDocType;
                 var transaction = MeicTransactionHeader.GetByVoucher(docId, popWindow.PopReceiptNumber.Value);
                 transaction.DocumentTotal = popWindow.DocumentAmount.Value;
                 transaction.DocumentSubtotal = popWindow.Subtotal.Value;
@@ -175,7 +175,7 @@ namespace Mekorma.InvoiceCapture.AddIn
             
             popWindow.WorkflowSingleActionButton.ClickBeforeOriginal += (sender, args) =>
             {
-                const int docId = 3;
+                const int docId = PopReceivingsEntry.POPDocType;
                 var transaction = MeicTransactionHeader.GetByVoucher(docId, popWindow.PopReceiptNumber.Value);
                 transaction.DocumentTotal = popWindow.DocumentAmount.Value;
                 transaction.DocumentSubtotal = popWindow.Subtotal.Value;
@@ -187,7 +187,7 @@ namespace Mekorma.InvoiceCapture.AddIn
             
             popWindow.PostButton.ClickBeforeOriginal += (sender, args) =>
             {
-                const int docId = 3;
+                const int docId = PopReceivingsEntry.POPDocType;
                 var transaction = MeicTransactionHeader.GetByVoucher(docId, popWindow.PopReceiptNumber.Value);
                 transaction.DocumentTotal = popWindow.DocumentAmount.Value;
                 transaction.DocumentSubtotal = popWindow.Subtotal.Value;
@@ -233,7 +233,7 @@ namespace Mekorma.InvoiceCapture.AddIn
 
             popInvoiceEntry.SaveButton.ClickBeforeOriginal += (sender, args) =>
             {
-                const int docId = 2;
+                const int docId = PopInvoiceEntry.POPInvoiceDocType;
                 var transaction = MeicTransactionHeader.GetByVoucher(docId, popInvoiceEntry.PopReceiptNumber.Value);
                 transaction.DocumentTotal = popInvoiceEntry.DocumentAmount.Value;
                 transaction.DocumentSubtotal = popInvoiceEntry.Subtotal.Value;
@@ -246,7 +246,7 @@ namespace Mekorma.InvoiceCapture.AddIn
 
             popInvoiceEntry.WorkflowSingleActionButton.ClickBeforeOriginal += (sender, args) =>
             {
-                const int docId = 2;
+                const int docId = PopInvoiceEntry.POPInvoiceDocType;
                 var transaction = MeicTransactionHeader.GetByVoucher(docId, popInvoiceEntry.PopReceiptNumber.Value);
                 transaction.DocumentTotal = popInvoiceEntry.DocumentAmount.Value;
                 transaction.DocumentSubtotal = popInvoiceEntry.Subtotal.Value;
@@ -259,7 +259,7 @@ namespace Mekorma.InvoiceCapture.AddIn
 
             popInvoiceEntry.PostButton.ClickBeforeOriginal += (sender, args) =>
             {
-                const int docId = 2;
+                const int docId = PopInvoiceEntry.POPInvoiceDocType;
                 var transaction = MeicTransactionHeader.GetByVoucher(docId, popInvoiceEntry.PopReceiptNumber.Value);
                 transaction.DocumentTotal = popInvoiceEntry.DocumentAmount.Value;
                 transaction.DocumentSubtotal = popInvoiceEntry.Subtotal.Value; 

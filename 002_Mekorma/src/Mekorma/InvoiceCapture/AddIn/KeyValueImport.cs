@@ -125,12 +125,12 @@ namespace Mekorma.InvoiceCapture.AddIn
 
         public string GetHeader(string key)
         {
-            return this.Get(key, 1, 1);
+            return this.Get(key, (int)RecordType.Header, 1);
         }
 
         public string GetLine(string key, int sequence)
         {
-            return this.Get(key, 2, sequence);
+            return this.Get(key, (int)RecordType.Line, sequence);
         }
 
         #region Private Methods
