@@ -248,13 +248,13 @@ WHERE {whereClause}
 
         public void Dispose()
         {
-            Dispose(false);
+            Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         ~CoAttachEmail()
         {
-            Dispose(true);
-            GC.SuppressFinalize(this);
+            Dispose(false);
         }
 
         protected virtual void Dispose(bool disposing)
@@ -264,10 +264,9 @@ WHERE {whereClause}
 
             if (disposing)
             {
+                if (_tableBuffer != null)
+                    _tableBuffer.Close();
             }
-
-            if (_tableBuffer != null)
-                _tableBuffer.Close();
 
             _disposed = true;
         }

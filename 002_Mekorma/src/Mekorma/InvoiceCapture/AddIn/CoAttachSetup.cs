@@ -203,16 +203,16 @@ WHERE " + whereClause + @"
 		}
 		#region Disposable
 		private Boolean _disposed = false;
-		public void Dispose() { Dispose(false); }
+		public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 		~CoAttachSetup() {
-			Dispose(true);
-			GC.SuppressFinalize(this);
+			Dispose(false);
 		}
 		protected virtual void Dispose(Boolean disposing)
 		{
 			if (_disposed) return;
-			if (disposing) { }
-			if (_tableBuffer != null) _tableBuffer.Close();
+			if (disposing) {
+				if (_tableBuffer != null) _tableBuffer.Close();
+			}
 			_disposed = true;
 		}
 		#endregion

@@ -149,13 +149,13 @@ WHERE {whereClause}
 
         public void Dispose()
         {
-            Dispose(false);
+            Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         ~CoAttachmentItems()
         {
-            Dispose(true);
-            GC.SuppressFinalize(this);
+            Dispose(false);
         }
 
         protected virtual void Dispose(bool disposing)
@@ -165,10 +165,9 @@ WHERE {whereClause}
 
             if (disposing)
             {
+                if (_tableBuffer != null)
+                    _tableBuffer.Close();
             }
-
-            if (_tableBuffer != null)
-                _tableBuffer.Close();
 
             _disposed = true;
         }

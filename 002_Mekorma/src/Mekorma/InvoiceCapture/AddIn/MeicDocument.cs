@@ -589,13 +589,13 @@ UPDATE dbo.MEIC_Document
 
         ~MeicDocument()
         {
-            Dispose(true);
-            GC.SuppressFinalize(this);
+            Dispose(false);
         }
 
         public void Dispose()
         {
-            Dispose(false);
+            Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         protected virtual void Dispose(bool disposing)
@@ -605,12 +605,9 @@ UPDATE dbo.MEIC_Document
 
             if (disposing)
             {
-                // Free any other managed objects here.
+                if (_tableBuffer != null)
+                    _tableBuffer.Close();
             }
-
-            // Free any unmanaged objects here.
-            if (_tableBuffer != null)
-                _tableBuffer.Close();
 
             _disposed = true;
         }
@@ -633,13 +630,13 @@ UPDATE dbo.MEIC_Document
 
         ~MeicDocumentSource()
         {
-            Dispose(true);
-            GC.SuppressFinalize(this);
+            Dispose(false);
         }
 
         public void Dispose()
         {
-            Dispose(false);
+            Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         protected virtual void Dispose(bool disposing)

@@ -151,13 +151,13 @@ public class MeicInvoiceDocuments : IDisposable
 
     public void Dispose()
     {
-        this.Dispose(false);
+        this.Dispose(true);
+        GC.SuppressFinalize(this);
     }
 
     ~MeicInvoiceDocuments()
     {
-        this.Dispose(true);
-        GC.SuppressFinalize(this);
+        this.Dispose(false);
     }
 
     protected virtual void Dispose(bool disposing)

@@ -496,13 +496,13 @@ public class MeicTransactionHeader : IDisposable
 
     public void Dispose()
     {
-        this.Dispose(false);
+        this.Dispose(true);
+        GC.SuppressFinalize(this);
     }
 
     ~MeicTransactionHeader()
     {
-        this.Dispose(true);
-        GC.SuppressFinalize(this);
+        this.Dispose(false);
     }
 
     protected virtual void Dispose(bool disposing)
@@ -512,9 +512,8 @@ public class MeicTransactionHeader : IDisposable
 
         if (disposing)
         {
+            if (_tableBuffer != null) _tableBuffer.Close();
         }
-
-        if (_tableBuffer != null) _tableBuffer.Close();
         _disposed = true;
     }
 }

@@ -146,13 +146,13 @@ public class MeicTrxAttachment : IDisposable
 
     public void Dispose()
     {
-        this.Dispose(false);
+        this.Dispose(true);
+        GC.SuppressFinalize(this);
     }
 
     ~MeicTrxAttachment()
     {
-        this.Dispose(true);
-        GC.SuppressFinalize(this);
+        this.Dispose(false);
     }
 
     protected virtual void Dispose(bool disposing)
@@ -162,9 +162,8 @@ public class MeicTrxAttachment : IDisposable
 
         if (disposing)
         {
+            if (_tableBuffer != null) _tableBuffer.Close();
         }
-
-        if (_tableBuffer != null) _tableBuffer.Close();
         _disposed = true;
     }
 }

@@ -214,7 +214,8 @@ SELECT " + TrxHdrRcdId + @" FROM " + tempTableName + @"
         /// </summary>
         public void Dispose()
         {
-            Dispose(false);
+            Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>
@@ -241,8 +242,7 @@ SELECT " + TrxHdrRcdId + @" FROM " + tempTableName + @"
         /// </summary>
         ~MeicDocumentData()
         {
-            Dispose(true);
-            GC.SuppressFinalize(this);
+            Dispose(false);
         }
 
         #endregion IDisposable

@@ -250,14 +250,13 @@ WHERE " + whereClause + @"
 		#region IDisposable Members
 		public void Dispose()
 		{
-			Dispose(false);
+			Dispose(true);
+			GC.SuppressFinalize(this);
 		}
 
 		~CoAttachRef()
 		{
-			Dispose(true);
-
-			GC.SuppressFinalize(this);
+			Dispose(false);
 		} 
 
 		private bool _disposed = false;
@@ -268,9 +267,8 @@ WHERE " + whereClause + @"
 
 			if (disposing)
 			{
+				if (_tableBuffer != null) _tableBuffer.Close();
 			}
-
-			if (_tableBuffer != null) _tableBuffer.Close();
 			_disposed = true;
 		}
 		#endregion
