@@ -49,7 +49,10 @@ namespace Tests
             Pending(host, 7, "IMP-MAIL-2", 1, "Email_Body.pdf", null, pdf);
             Pending(host, 7, "IMP-MAIL-2", 2, "scan.pdf", "not json {", pdf);
             Pending(host, 7, "IMP-MAIL-2", 3, "large.pdf", null, Encoding.ASCII.GetBytes("TOO LARGE"));
+            Pending(host, 7, "IMP-MAIL-3", 1, "long.pdf", InvoiceData.Replace("IMP-1", "IMP-3").Replace("Paper", new string('P', 300)), pdf);
 
+            int Truncations() => Directory.GetFiles(host.EventLog, "*", SearchOption.AllDirectories).Count(file => File.ReadAllText(file).Contains("would be truncated"));
+            int truncations = Truncations();
             Assert.Equal("MEIC_Ctrl_AddIn.ImportPendingDocuments returned \"\"", host.Run("call MEIC_Ctrl_AddIn.ImportPendingDocuments 7 30"));
 
             int invoice = Count("SELECT MEIC_TrxHdrRcdId FROM dbo.MEIC_TransactionHeader WHERE DOCNUMBR = 'IMP-1'");
@@ -68,6 +71,8 @@ namespace Tests
             Assert.Contains("Attachment Too Large", Encoding.UTF8.GetString(Convert.FromBase64String((string)host.Scalar(
                 "SELECT src.BinaryBlob FROM dbo.MEIC_DocumentSource src JOIN dbo.MEIC_Document doc ON doc.MEIC_DocRcdId = src.MEIC_DocRcdId WHERE doc.ME_ID = 'IMP-MAIL-2' AND doc.SEQUENCE1 = 3"))));
             Assert.Contains(Directory.GetFiles(host.EventLog, "*", SearchOption.AllDirectories), file => File.ReadAllText(file).Contains("IMP-MAIL-2"));
+            Assert.Equal(1, Count("SELECT count(*) FROM dbo.MEIC_TransactionHeader WHERE DOCNUMBR = 'IMP-3'"));
+            Assert.Equal(truncations + 1, Truncations());
 
             int headers = Count("SELECT count(*) FROM dbo.MEIC_TransactionHeader");
             host.Run("call MEIC_Ctrl_AddIn.ImportPendingDocuments 7 30");
