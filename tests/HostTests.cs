@@ -20,6 +20,7 @@ namespace Tests
 
             Assert.Equal("MEIC_Ctrl_AddIn.ActiveTransaction returned \"True\"", host.Run("call MEIC_Ctrl_AddIn.ActiveTransaction 9001"));
             Assert.Equal("MEIC_Ctrl_AddIn.ActiveTransaction returned \"False\"", host.Run("call MEIC_Ctrl_AddIn.ActiveTransaction 9002"));
+            Assert.Equal("MEIC_Ctrl_AddIn.ActiveTransaction returned \"False\"", host.Run("call MEIC_Ctrl_AddIn.ActiveTransaction 9099"));
         }
 
         [Fact]

@@ -470,7 +470,7 @@ public class MeicTransactionHeader : IDisposable
             var command = conx.CreateCommand();
             command.CommandText = query;
             command.Parameters.AddWithValue("@TrxHdrRcdId", trxHdrRcdId);
-            byte histories = (byte)command.ExecuteScalar();
+            byte histories = (byte)(command.ExecuteScalar() ?? (byte)1);
             if (histories != 0)
                 return false;
         }
