@@ -371,6 +371,21 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         /// </summary>
         public bool IsEmpty {
             get {
+                if ((IsAnchored == false)) {
+                    return this._CompositeStruct.Index == 0
+                        && this._CompositeStruct.IsAddingNew == false
+                        && this._CompositeStruct.IsChanged == false
+                        && this._CompositeStruct.IsCreated == false
+                        && this._CompositeStruct.IsIndexSet == false
+                        && this._CompositeStruct.IsRangeSet == false
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeAlert)
+                        && this._CompositeStruct.MeAlertCode == 0
+                        && this._CompositeStruct.MeIsLocked == false
+                        && this._CompositeStruct.MeMode == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeNumberingKey)
+                        && this._CompositeStruct.MeRangeSet == 0
+                        && this._CompositeStruct.RowState == 0;
+                }
                 return this._CompositeField.IsEmpty;
             }
         }
@@ -380,6 +395,9 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         /// </summary>
         public bool IsFilled {
             get {
+                if ((IsAnchored == false)) {
+                    return !this.IsEmpty;
+                }
                 return this._CompositeField.IsFilled;
             }
         }

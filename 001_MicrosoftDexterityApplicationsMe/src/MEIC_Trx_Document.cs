@@ -287,6 +287,21 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		// Gets a value indicating whether the composite is empty if the cursor it is bound to is currently positioned at the end.
 		public bool IsEmpty {
 			get {
+				if (!IsAnchored) {
+					return _CompositeStruct.Index == 0
+						&& _CompositeStruct.IsAddingNew == false
+						&& _CompositeStruct.IsChanged == false
+						&& _CompositeStruct.IsCreated == false
+						&& _CompositeStruct.IsIndexSet == false
+						&& _CompositeStruct.IsRangeSet == false
+						&& _CompositeStruct.RowState == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeAlert)
+						&& _CompositeStruct.MeAlertCode == 0
+						&& _CompositeStruct.MeIsLocked == false
+						&& _CompositeStruct.MeMode == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeNumberingKey)
+						&& _CompositeStruct.MeRangeSet == 0;
+				}
 				return _CompositeField.IsEmpty;
 			}
 		}
@@ -294,6 +309,9 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 		// Gets a value indicating whether the substitute has values if it is not currently bound to a cursor.
 		public bool IsFilled {
 			get {
+				if (!IsAnchored) {
+					return !IsEmpty;
+				}
 				return _CompositeField.IsFilled;
 			}
 		}

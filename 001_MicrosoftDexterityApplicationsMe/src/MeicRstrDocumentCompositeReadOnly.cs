@@ -178,12 +178,68 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         
         public bool IsEmpty {
             get {
+                if (!this.IsAnchored) {
+                    return this._CompositeStruct.MeSelectionStates == 0
+                        && this._CompositeStruct.MeicDocumentNumberOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicDocumentNumber1)
+                        && this._CompositeStruct.MeicDocumentNumberOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicDocumentNumber2)
+                        && this._CompositeStruct.MeicEmailFromAddressOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicEmailFromAddress1)
+                        && this._CompositeStruct.MeicEmailFromAddressOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicEmailFromAddress2)
+                        && this._CompositeStruct.MeicEmailSubjectOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicEmailSubject1)
+                        && this._CompositeStruct.MeicEmailSubjectOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicEmailSubject2)
+                        && this._CompositeStruct.MeicDateReceivedFrom == default(System.DateTime)
+                        && this._CompositeStruct.MeicDateReceivedTo == default(System.DateTime)
+                        && this._CompositeStruct.MeicDocRcdIdFrom == 0
+                        && this._CompositeStruct.MeicDocRcdIdTo == 0
+                        && this._CompositeStruct.MeicDocumentDescriptionOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicDocumentDescription1)
+                        && this._CompositeStruct.MeicDocumentDescriptionOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicDocumentDescription2)
+                        && this._CompositeStruct.MeicDocumentSubtotalFrom == 0
+                        && this._CompositeStruct.MeicDocumentSubtotalTo == 0
+                        && this._CompositeStruct.MeicDocumentTotalFrom == 0
+                        && this._CompositeStruct.MeicDocumentTotalTo == 0
+                        && this._CompositeStruct.MeicDueDateFrom == default(System.DateTime)
+                        && this._CompositeStruct.MeicDueDateTo == default(System.DateTime)
+                        && this._CompositeStruct.MeicEmailToAddressOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicEmailToAddress1)
+                        && this._CompositeStruct.MeicEmailToAddressOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicEmailToAddress2)
+                        && this._CompositeStruct.MeicTaxAmountFrom == 0
+                        && this._CompositeStruct.MeicTaxAmountTo == 0
+                        && this._CompositeStruct.MeIdOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeID1)
+                        && this._CompositeStruct.MeIdOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeID2)
+                        && this._CompositeStruct.MeicSequenceFrom == 0
+                        && this._CompositeStruct.MeicSequenceTo == 0
+                        && this._CompositeStruct.MeicVendorIdOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorId1)
+                        && this._CompositeStruct.MeicVendorIdOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorId2)
+                        && this._CompositeStruct.MeicVendorNameOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorName1)
+                        && this._CompositeStruct.MeicVendorNameOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorName2)
+                        && this._CompositeStruct.MeicFileNameOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicFileName1)
+                        && this._CompositeStruct.MeicFileNameOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicFileName2);
+                }
                 return this._CompositeField.IsEmpty;
             }
         }
         
         public bool IsFilled {
             get {
+                if (!this.IsAnchored) {
+                    return !this.IsEmpty;
+                }
                 return this._CompositeField.IsFilled;
             }
         }

@@ -159,6 +159,40 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			get
 			{
+				if ((this.IsAnchored == false))
+				{
+					return this._CompositeStruct.MeSelectionStates == 0
+						&& this._CompositeStruct.MeicCompanyIdFrom == 0
+						&& this._CompositeStruct.MeicCompanyIdTo == 0
+						&& this._CompositeStruct.MeicEmailFromAddressOp1 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicEmailFromAddress1)
+						&& this._CompositeStruct.MeicEmailFromAddressOp2 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicEmailFromAddress2)
+						&& this._CompositeStruct.MeicEmailSubjectOp1 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicEmailSubject1)
+						&& this._CompositeStruct.MeicEmailSubjectOp2 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicEmailSubject2)
+						&& this._CompositeStruct.MeicEmailToAddressOp1 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicEmailToAddress1)
+						&& this._CompositeStruct.MeicEmailToAddressOp2 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicEmailToAddress2)
+						&& this._CompositeStruct.MeIdOp1 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeID1)
+						&& this._CompositeStruct.MeIdOp2 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeID2)
+						&& this._CompositeStruct.MeicModifiedDateFrom == default(System.DateTime)
+						&& this._CompositeStruct.MeicModifiedDateTo == default(System.DateTime)
+						&& this._CompositeStruct.MeicSequenceFrom == 0
+						&& this._CompositeStruct.MeicSequenceTo == 0
+						&& this._CompositeStruct.MeicVendorIdOp1 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicVendorId1)
+						&& this._CompositeStruct.MeicVendorIdOp2 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicVendorId2)
+						&& this._CompositeStruct.MeicFileNameOp1 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicFileName1)
+						&& this._CompositeStruct.MeicFileNameOp2 == 0
+						&& string.IsNullOrEmpty(this._CompositeStruct.MeicFileName2);
+				}
 				return this._CompositeField.IsEmpty;
 			}
 		}
@@ -170,6 +204,10 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			get
 			{
+				if ((this.IsAnchored == false))
+				{
+					return !this.IsEmpty;
+				}
 				return this._CompositeField.IsFilled;
 			}
 		}

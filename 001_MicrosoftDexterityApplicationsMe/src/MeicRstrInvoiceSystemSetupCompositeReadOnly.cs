@@ -301,12 +301,29 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
         
         public bool IsEmpty {
             get {
+                if ((this.IsAnchored == false)) {
+                    return this._CompositeStruct.MeicIndexFrom == 0
+                        && this._CompositeStruct.MeicIndexTo == 0
+                        && this._CompositeStruct.MeAccuracyFrom == 0
+                        && this._CompositeStruct.MeAccuracyTo == 0
+                        && this._CompositeStruct.MeFileRootPathOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeFileRootPath1)
+                        && this._CompositeStruct.MeFileRootPathOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeFileRootPath2)
+                        && this._CompositeStruct.MeUserToNotifyOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeUserToNotify1)
+                        && this._CompositeStruct.MeUserToNotifyOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeUserToNotify2);
+                }
                 return this._CompositeField.IsEmpty;
             }
         }
         
         public bool IsFilled {
             get {
+                if ((this.IsAnchored == false)) {
+                    return !this.IsEmpty;
+                }
                 return this._CompositeField.IsFilled;
             }
         }

@@ -171,6 +171,49 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			get
 			{
+				if (false == IsAnchored)
+				{
+					return _CompositeStruct.MeSelectionStates == 0
+						&& _CompositeStruct.MeicDocumentNumberOp1 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicDocumentNumber1)
+						&& _CompositeStruct.MeicDocumentNumberOp2 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicDocumentNumber2)
+						&& _CompositeStruct.MeicDocumentDescriptionOp1 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicDocumentDescription1)
+						&& _CompositeStruct.MeicDocumentDescriptionOp2 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicDocumentDescription2)
+						&& _CompositeStruct.MeicDocumentSubtotalFrom == 0
+						&& _CompositeStruct.MeicDocumentSubtotalTo == 0
+						&& _CompositeStruct.MeicDocumentTotalFrom == 0
+						&& _CompositeStruct.MeicDocumentTotalTo == 0
+						&& _CompositeStruct.MeicHistoryState == 0
+						&& _CompositeStruct.MeicNameOp1 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicName1)
+						&& _CompositeStruct.MeicNameOp2 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicName2)
+						&& _CompositeStruct.MeicPmDocumentTypeSelector == 0
+						&& _CompositeStruct.MeicTaxAmountFrom == 0
+						&& _CompositeStruct.MeicTaxAmountTo == 0
+						&& _CompositeStruct.MeicTransactionTypeSelector == 0
+						&& _CompositeStruct.MeicTrxHdrRcdIdFrom == 0
+						&& _CompositeStruct.MeicTrxHdrRcdIdTo == 0
+						&& _CompositeStruct.MeicUserIdOp1 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicUserId1)
+						&& _CompositeStruct.MeicUserIdOp2 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicUserId2)
+						&& _CompositeStruct.MeicVendorIdOp1 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicVendorId1)
+						&& _CompositeStruct.MeicVendorIdOp2 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicVendorId2)
+						&& _CompositeStruct.MeicVoucherNumberOp1 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicVoucherNumber1)
+						&& _CompositeStruct.MeicVoucherNumberOp2 == 0
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicVoucherNumber2)
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicEntityId1)
+						&& string.IsNullOrEmpty(_CompositeStruct.MeicEntityId2)
+						&& _CompositeStruct.MeicEntityIdOp1 == 0
+						&& _CompositeStruct.MeicEntityIdOp2 == 0;
+				}
 				return _CompositeField.IsEmpty;
 			}
 		}
@@ -179,6 +222,10 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
 		{
 			get
 			{
+				if (false == IsAnchored)
+				{
+					return !IsEmpty;
+				}
 				return _CompositeField.IsFilled;
 			}
 		}

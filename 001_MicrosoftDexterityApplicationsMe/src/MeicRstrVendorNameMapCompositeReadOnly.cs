@@ -110,12 +110,28 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
 
         public bool IsEmpty {
             get {
+                if (!this.IsAnchored) {
+                    return this._CompositeStruct.MeSelectionStates == 0
+                        && this._CompositeStruct.MeicUsageCountFrom == 0
+                        && this._CompositeStruct.MeicUsageCountTo == 0
+                        && this._CompositeStruct.MeicVendorIdOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorId1)
+                        && this._CompositeStruct.MeicVendorIdOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorId2)
+                        && this._CompositeStruct.MeicVendorNameOp1 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorName1)
+                        && this._CompositeStruct.MeicVendorNameOp2 == 0
+                        && string.IsNullOrEmpty(this._CompositeStruct.MeicVendorName2);
+                }
                 return this._CompositeField.IsEmpty;
             }
         }
 
         public bool IsFilled {
             get {
+                if (!this.IsAnchored) {
+                    return !this.IsEmpty;
+                }
                 return this._CompositeField.IsFilled;
             }
         }

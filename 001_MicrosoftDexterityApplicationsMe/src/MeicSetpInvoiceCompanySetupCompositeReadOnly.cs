@@ -121,6 +121,22 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             get
             {
+                if (!IsAnchored)
+                {
+                    return _CompositeStruct.Index == 0
+                        && _CompositeStruct.IsAddingNew == false
+                        && _CompositeStruct.IsChanged == false
+                        && _CompositeStruct.IsCreated == false
+                        && _CompositeStruct.IsIndexSet == false
+                        && _CompositeStruct.IsRangeSet == false
+                        && string.IsNullOrEmpty(_CompositeStruct.MeAlert)
+                        && _CompositeStruct.MeAlertCode == 0
+                        && _CompositeStruct.MeIsLocked == false
+                        && _CompositeStruct.MeMode == 0
+                        && string.IsNullOrEmpty(_CompositeStruct.MeNumberingKey)
+                        && _CompositeStruct.MeRangeSet == 0
+                        && _CompositeStruct.RowState == 0;
+                }
                 return _CompositeField.IsEmpty;
             }
         }
@@ -129,6 +145,10 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary
         {
             get
             {
+                if (!IsAnchored)
+                {
+                    return !IsEmpty;
+                }
                 return _CompositeField.IsFilled;
             }
         }

@@ -123,10 +123,13 @@ namespace Microsoft.Dexterity.Applications.MekormaInvoiceCaptureDictionary {
             }
         }
         
-        /// <summary>Gets whether all fields of the composite are filled (i.e. initialized).</summary>
-        /// <value type="System.Boolean">True if all fields are filled. False if at least one field is empty.</value>
+        /// <summary>Gets whether at least one field of the composite is filled.</summary>
+        /// <value type="System.Boolean">True if at least one field is filled. False if all fields are empty.</value>
         public bool IsFilled {
             get {
+                if ((IsAnchored == false)) {
+                    return !this.IsEmpty;
+                }
                 return this._CompositeField.IsFilled;
             }
         }
